@@ -243,10 +243,10 @@ namespace com.qh.protoSerializerliz
 				ProtoBuf.ProtoWriter.EndSubItem(__token_finalTeam_Last_winner, writer);
 			}
 			var __val_3__ = obj.battleSide_Last_winner;
-			// BS_SELF is treated as the default and is never written, so a reader that sees no
-			// field 3 keeps whatever value the object already holds. Only BS_ENEMY and BS_QUIT
-			// reach the wire, as 2 and 3.
-			if (__val_3__ != global::soldaNia.dorlaRia.gameServer.protos.BATTLE_SIDE.BS_SELF) {
+			// NONE (the contract's default) is never written, so a reader that sees no
+			// field 3 keeps whatever value the object already holds. BS_SELF, BS_ENEMY and
+			// BS_QUIT reach the wire, as 1 to 3.
+			if (__val_3__ != global::soldaNia.dorlaRia.gameServer.protos.BATTLE_SIDE.NONE) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, (ProtoBuf.WireType)0, writer);
 				switch (__val_3__) {
 					case global::soldaNia.dorlaRia.gameServer.protos.BATTLE_SIDE.BS_SELF:
@@ -472,17 +472,17 @@ namespace com.qh.protoSerializerliz
 			if(obj.GetType() != typeof(global::soldaNia.dorlaRia.gameServer.protos.MarqueeData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.dorlaRia.gameServer.protos.MarqueeData), obj.GetType());
 			var __key_1__ = obj.type;
 			// The header for field 1 is written before the switch and without any default check,
-			// so every MarqueeData carries its type, even Card. An undefined enum value throws
+			// so every MarqueeData carries its type, even USER. An undefined enum value throws
 			// after the header has already been written.
 			ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, (ProtoBuf.WireType)0, writer);
 			switch (__key_1__) {
-				case global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.Card:
+				case global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.USER:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 					break;
-				case global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.Item:
+				case global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.SYSTEM:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 					break;
-				case global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.Common:
+				case global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.GM:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 					break;
 				default:
@@ -511,13 +511,13 @@ namespace com.qh.protoSerializerliz
 					var __current_type__ = reader.ReadInt32();
 					switch (__current_type__) {
 						case (int)1:
-							__tmp_type__ = global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.Card;
+							__tmp_type__ = global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.USER;
 							break;
 						case (int)2:
-							__tmp_type__ = global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.Item;
+							__tmp_type__ = global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.SYSTEM;
 							break;
 						case (int)3:
-							__tmp_type__ = global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.Common;
+							__tmp_type__ = global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.GM;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type), __current_type__);
@@ -562,13 +562,13 @@ namespace com.qh.protoSerializerliz
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, (ProtoBuf.WireType)0, writer);
 			switch (obj) {
-				case global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.Card:
+				case global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.USER:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 					break;
-				case global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.Item:
+				case global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.SYSTEM:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 					break;
-				case global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.Common:
+				case global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.GM:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 					break;
 				default:
@@ -578,19 +578,19 @@ namespace com.qh.protoSerializerliz
 		}
 		private static global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type Read(global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type obj, ProtoBuf.ProtoReader reader)
 		{
-			// Card is the fallback result, but every unmatched number throws first, so Card is
+			// USER is the fallback result, but every unmatched number throws first, so USER is
 			// returned only when 1 is read.
-			var __result__ = global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.Card;
+			var __result__ = global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.USER;
 			var __value__ = reader.ReadInt32();
 			switch (__value__) {
 				case (int)1:
-					__result__ = global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.Card;
+					__result__ = global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.USER;
 					break;
 				case (int)2:
-					__result__ = global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.Item;
+					__result__ = global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.SYSTEM;
 					break;
 				case (int)3:
-					__result__ = global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.Common;
+					__result__ = global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type.GM;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(global::soldaNia.dorlaRia.gameServer.protos.MarqueeData.Type), __value__);

@@ -1,6 +1,7 @@
 using AlleFen;
 using System.Collections.Generic;
 using UnityEngine;
+using soldaNia.dorlaRia.centerServer.protos;
 
 /// <summary>
 /// Each frame this drives the network clients, the queued network prompts and the update

@@ -41,7 +41,7 @@ public class PlatformLogger
         PVE_TIMECOST = 130,	//PVE场景进入耗时
     }
 
-	public static string mUrl = "http://203.0.113.10:8989/tpasa/clientLog/clientLog.jsp";
+	public static string mUrl = RuntimeConfig.GetString("LogUrl", "http://203.0.113.10:8989/tpasa/clientLog/clientLog.jsp");
 	protected static string _ID = string.Empty;
 
 	/// <summary>

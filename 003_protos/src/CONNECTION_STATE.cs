@@ -1,0 +1,7 @@
+public enum CONNECTION_STATE
+{
+    DISCONNECTED,
+    CONNECTING,
+    CONNECTED,
+    CONNECTFAIL,
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// State of the game (GameMain.State).
+/// </summary>
+public enum GAMESTATE
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The city's system bar (UIManager.mSystemOperation).
+/// </summary>
+public class QHUI_SystemOperation : MonoBehaviour
+{
+}

@@ -1,0 +1,6 @@
+public class QH_Data_Payment
+{
+    public int Id;
+    public int Platform;
+    public string GoodName;
+}

@@ -1,0 +1,6 @@
+public class SData_Player
+{
+    public string id = string.Empty;
+    public string name = string.Empty;
+    public int level;
+}

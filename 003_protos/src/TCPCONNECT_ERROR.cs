@@ -1,0 +1,7 @@
+public enum TCPCONNECT_ERROR
+{
+    CONNECT_FAIL,
+    SERVER_DISCONNECT,
+    SEND_ERROR,
+    RECV_ERROR,
+}

@@ -1,0 +1,260 @@
+// Stands in for the game's servers: center, game and chat over TCP and the HTTP side (visitor login,
+// resource files and their list, client log), all on 127.0.0.1, answering from a data file.
+using System.Buffers.Binary;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.Json;
+using ProtoBuf.Meta;
+using qh.lib.network.protos;
+using soldaNia.dorlaRia.centerServer.protos;
+using soldaNia.dorlaRia.chatServer.protos;
+using soldaNia.dorlaRia.gameServer.protos;
+using H = System.Collections.Generic.Dictionary<int, (System.Type t, System.Action<GameServer.Conn, object> h)>;
+
+public class GameServer
+{
+    public class Account { public string uid, session, password, playerId; public bool visitor; }
+    public class Player { public string id, name; public int level, vip; public Dictionary<int, long> resources = new(); }
+    public class Rank { public string playerId; public int rank, floor; }
+    public class Data { public List<Account> accounts = new(); public List<Player> players = new(); public List<Rank> ranks = new(); }
+    public class Conn { public TcpClient tcp; public bool game; public string uid, session, playerId; }
+
+    public Data data;
+    public string ResFolder;
+    public int CenterPort { get; private set; }
+    public int GamePort { get; private set; }
+    public int ChatPort { get; private set; }
+    public int HttpPort { get; private set; }
+    readonly List<TcpListener> listeners = new();
+    readonly List<Conn> conns = new();
+    readonly Dictionary<string, string> codes = new();
+    readonly H center = new(), game = new(), chat = new();
+    HttpListener http;
+
+    public static void Main(string[] a)
+    {
+        string Arg(string n, string d) { int i = Array.IndexOf(a, "--" + n); return i >= 0 && i + 1 < a.Length ? a[i + 1] : d; }
+        var s = new GameServer();
+        s.Start(Arg("data", Path.Combine(AppContext.BaseDirectory, "sample-data.json")), int.Parse(Arg("center", "9101")),
+            int.Parse(Arg("game", "9102")), int.Parse(Arg("chat", "9103")), int.Parse(Arg("http", "9180")), Arg("res", null));
+        Console.WriteLine($"center {s.CenterPort} game {s.GamePort} chat {s.ChatPort} http {s.HttpPort}");
+        Thread.Sleep(Timeout.Infinite);
+    }
+
+    public GameServer()
+    {
+        foreach (var h in new[] { center, game, chat }) On<CM_HeartBeat>(h, 1, (c, m) => { });
+        On<Cm_Auth>(center, 10, Auth);
+        On<Cm_Register>(center, 12, Register);
+        On<Cm_Login_ChatServer>(chat, 20, (c, m) => Send(c, 21, new Sm_Login_ChatServer { action = Sm_Login_ChatServer.Action.LOGIN,
+            result = Check(c, m.playerId, m.securityCode) ? Sm_Login_ChatServer.Result.SUCCESS : Sm_Login_ChatServer.Result.FAIL }));
+        foreach (var h in new[] { game, chat }) On<Cm_Reconnect>(h, 2, (c, m) => Send(c, 3, new Sm_Reconnect { action = Sm_Reconnect.Action.RECONNECT,
+            result = Check(c, m.playerId, m.securityCode) ? Sm_Reconnect.Result.SUCCESS : Sm_Reconnect.Result.FAIL }));
+        On<Cm_Login_GameServer>(game, 100, GameLogin);
+        On<Cm_Marquee>(game, 380, (c, m) => Push(381, new Sm_Marquee { action = Sm_Marquee.Action.SEND, content = m.content }));
+    }
+
+    static void On<T>(H d, int id, Action<Conn, T> h) => d[id] = (typeof(T), (c, m) => h(c, (T)m));
+
+    public void Start(string dataFile, int center = 9101, int game = 9102, int chat = 9103, int http = 9180, string res = null)
+    {
+        data = JsonSerializer.Deserialize<Data>(File.ReadAllText(dataFile), new JsonSerializerOptions { IncludeFields = true });
+        ResFolder = res;
+        CenterPort = Listen(center, this.center);
+        GamePort = Listen(game, this.game);
+        ChatPort = Listen(chat, this.chat);
+        if (http == 0)
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            http = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+        }
+        this.http = new HttpListener();
+        this.http.Prefixes.Add($"http://127.0.0.1:{http}/");
+        this.http.Start();
+        HttpPort = http;
+        Task.Run(HttpLoop);
+    }
+
+    public void Stop()
+    {
+        listeners.ForEach(l => l.Stop());
+        listeners.Clear();
+        lock (conns) conns.ForEach(c => c.tcp.Close());
+        http.Close();
+    }
+
+    // Sends a message to every game connection that has logged in.
+    public void Push(int id, object m)
+    {
+        lock (conns) foreach (var c in conns) if (c.game && c.playerId != null) Send(c, id, m);
+    }
+
+    Player PlayerOf(string id) => data.players.Find(p => p.id == id);
+
+    // A login or reconnect holds when the security code is the one the center gave this player.
+    bool Check(Conn c, string playerId, string code)
+    {
+        bool ok = playerId != null && codes.TryGetValue(playerId, out var k) && k == code;
+        if (ok) c.playerId = playerId;
+        return ok;
+    }
+
+    void Auth(Conn c, Cm_Auth m)
+    {
+        var r = new Sm_Auth { action = (Sm_Auth.Action)m.action, result = Sm_Auth.Result.FAIL };
+        var a = data.accounts.Find(x => x.uid == m.uid);
+        if (m.action == Cm_Auth.Action.BIND_ACCOUNT)
+        {
+            // Binding moves the visitor's player to the new account: 203 when that account already has one.
+            var v = data.accounts.Find(x => x.visitor && x.uid == m.visitorUid && x.session == m.visitorSession);
+            r.resultCode = v == null ? 201 : a?.playerId != null ? 203 : 200;
+            if (r.resultCode == 200)
+            {
+                data.accounts.Remove(a);
+                (v.uid, v.session, v.visitor, v.password) = (m.uid, m.session, false, null);
+                r.result = Sm_Auth.Result.SUCCESS;
+            }
+        }
+        else
+        {
+            (c.uid, c.session) = (m.uid, m.session);
+            if (a?.session == m.session && PlayerOf(a.playerId) != null)
+            {
+                codes[a.playerId] = Convert.ToHexString(RandomNumberGenerator.GetBytes(8));
+                (r.result, r.playerId, r.securityCode, r.gameIp, r.gamePort, r.chatIp, r.chatPort) =
+                    (Sm_Auth.Result.SUCCESS, a.playerId, codes[a.playerId], "127.0.0.1", GamePort, "127.0.0.1", ChatPort);
+            }
+        }
+        Send(c, 11, r);
+    }
+
+    // Creates the player of the account last authenticated on this connection (and the account if it is new).
+    void Register(Conn c, Cm_Register m)
+    {
+        var a = data.accounts.Find(x => x.uid == c.uid);
+        bool ok = c.uid != null && (a == null || a.session == c.session && a.playerId == null);
+        if (ok)
+        {
+            if (a == null) data.accounts.Add(a = new Account { uid = c.uid, session = c.session });
+            a.playerId = (data.players.Select(p => long.TryParse(p.id, out var n) ? n : 0).DefaultIfEmpty().Max() + 1).ToString();
+            data.players.Add(new Player { id = a.playerId, name = m.name, level = 1 });
+        }
+        Send(c, 13, new Sm_Register { action = Sm_Register.Action.REGISTER, result = ok ? Sm_Register.Result.SUCCESS : Sm_Register.Result.FAIL });
+    }
+
+    void GameLogin(Conn c, Cm_Login_GameServer m)
+    {
+        var p = Check(c, m.playerId, m.securityCode) ? PlayerOf(m.playerId) : null;
+        Send(c, 101, p == null ? new Sm_Login_GameServer { action = Sm_Login_GameServer.Action.SYNC, result = Sm_Login_GameServer.Result.FAIL }
+            : new Sm_Login_GameServer { action = Sm_Login_GameServer.Action.SYNC, result = Sm_Login_GameServer.Result.SUCCESS, playerId = p.id,
+                name = p.name, level = p.level, vipLevel = p.vip, serverTime = DateTimeOffset.UtcNow.ToUnixTimeSeconds() });
+        if (p == null) return;
+        Send(c, 171, Resources(p));
+    }
+
+    static Sm_ResourcePoint Resources(Player p)
+    {
+        var r = new Sm_ResourcePoint { action = Sm_ResourcePoint.Action.QUERY };
+        foreach (var e in p.resources) r.items.Add(new Sm_ResourcePointItem { itemId = e.Key, count = e.Value });
+        return r;
+    }
+
+    int Listen(int port, H h)
+    {
+        var l = new TcpListener(IPAddress.Loopback, port);
+        l.Start();
+        listeners.Add(l);
+        port = ((IPEndPoint)l.LocalEndpoint).Port;
+        Task.Run(async () =>
+        {
+            while (true)
+            {
+                var c = new Conn { game = h == game };
+                try { c.tcp = await l.AcceptTcpClientAsync(); } catch { return; }
+                lock (conns) conns.Add(c);
+                _ = Task.Run(() => Serve(c, h, port));
+            }
+        });
+        return port;
+    }
+
+    void Serve(Conn c, H h, int port)
+    {
+        try
+        {
+            var s = c.tcp.GetStream();
+            var b = new byte[8];
+            while (true)
+            {
+                s.ReadExactly(b);
+                int id = BinaryPrimitives.ReadInt32BigEndian(b.AsSpan(4));
+                var p = new byte[BinaryPrimitives.ReadInt32BigEndian(b) - 4];
+                s.ReadExactly(p);
+                if (!h.TryGetValue(id, out var e))
+                {
+                    Console.WriteLine($"{port}: unknown message {id}");
+                    continue;
+                }
+                var m = RuntimeTypeModel.Default.Deserialize(new MemoryStream(p), null, e.t);
+                Console.WriteLine($"{port}: {e.t.Name}");
+                lock (data) e.h(c, m);
+            }
+        }
+        catch (Exception x) when (x is IOException or EndOfStreamException or ObjectDisposedException or SocketException) { }
+        lock (conns) conns.Remove(c);
+        c.tcp.Close();
+    }
+
+    static void Send(Conn c, int id, object m)
+    {
+        var ms = new MemoryStream();
+        ms.Write(new byte[8]);
+        RuntimeTypeModel.Default.Serialize(ms, m);
+        var b = ms.ToArray();
+        BinaryPrimitives.WriteInt32BigEndian(b, b.Length - 4);
+        BinaryPrimitives.WriteInt32BigEndian(b.AsSpan(4), id);
+        lock (c) try { c.tcp.GetStream().Write(b); } catch (Exception) { }
+    }
+
+    async Task HttpLoop()
+    {
+        while (true)
+        {
+            HttpListenerContext x;
+            try { x = await http.GetContextAsync(); } catch { return; }
+            var q = x.Request.QueryString;
+            string path = x.Request.Url.AbsolutePath, f = Path.Combine(ResFolder ?? "", path.Length > 5 ? path[5..] : "");
+            byte[] body = [];
+            if (path == "/login") lock (data) body = Encoding.UTF8.GetBytes(VisitorLogin(q["account"], q["password"]));
+            else if (path == "/log") Console.WriteLine("client log: " + WebUtility.UrlDecode(x.Request.Url.Query) + new StreamReader(x.Request.InputStream).ReadToEnd());
+            else if (path == "/res/files.txt") body = Encoding.UTF8.GetBytes(FileList());
+            else if (path.StartsWith("/res/") && ResFolder != null && File.Exists(f)) body = File.ReadAllBytes(f);
+            else x.Response.StatusCode = 404;
+            x.Response.OutputStream.Write(body);
+            x.Response.Close();
+        }
+    }
+
+    // Error codes as YijieLogin.LoginVisitorResult reads them: 1 no account, 2 no password, 3 unknown account, 4 wrong password.
+    string VisitorLogin(string account, string password)
+    {
+        var a = data.accounts.Find(x => x.visitor && x.uid == account);
+        int e = string.IsNullOrEmpty(account) ? 1 : string.IsNullOrEmpty(password) ? 2 : a == null ? 3 : a.password != password ? 4 : 0;
+        return JsonSerializer.Serialize(new { _success = e == 0, _errorCode = e, sessionId = e == 0 ? a.session : "", accountId = e == 0 ? a.uid : "" });
+    }
+
+    // One line per file under the resource folder: path, md5, length.
+    string FileList()
+    {
+        if (ResFolder == null) return "";
+        var sb = new StringBuilder();
+        foreach (var f in Directory.GetFiles(ResFolder, "*", SearchOption.AllDirectories).Order())
+            if (Path.GetFileName(f) != "files.txt")
+                sb.Append(Path.GetRelativePath(ResFolder, f).Replace('\\', '/') + "," + Convert.ToHexStringLower(MD5.HashData(File.ReadAllBytes(f))) + "," + new FileInfo(f).Length + "\n");
+        return sb.ToString();
+    }
+}
