@@ -98,7 +98,8 @@ namespace soldaNia.dorlaRia.gameServer.protos
             [ProtoEnum(Name=@"Zhuangbei", Value=4)] Zhuangbei = 4,
             [ProtoEnum(Name=@"Yongshi", Value=5)] Yongshi = 5,
             [ProtoEnum(Name=@"UpgradeStarByItem", Value=6)] UpgradeStarByItem = 6,
-            [ProtoEnum(Name=@"LevelUpByItem", Value=7)] LevelUpByItem = 7
+            [ProtoEnum(Name=@"LevelUpByItem", Value=7)] LevelUpByItem = 7,
+            [ProtoEnum(Name=@"Sync", Value=8)] Sync = 8
         }
         private Action _action;
         [ProtoMember(1, IsRequired = true, Name=@"action", DataFormat = DataFormat.TwosComplement)]
@@ -132,6 +133,16 @@ namespace soldaNia.dorlaRia.gameServer.protos
         [ProtoMember(2, IsRequired = false, Name=@"calssLevel", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int calssLevel { get { return _calssLevel; } set { _calssLevel = value; } }
+        [ProtoMember(3, IsRequired = false, Name=@"level", DataFormat = DataFormat.TwosComplement)] public int level { get; set; }
+        [ProtoMember(4, IsRequired = false, Name=@"exp", DataFormat = DataFormat.TwosComplement)] public int exp { get; set; }
+        [ProtoMember(5, IsRequired = false, Name=@"fightPower", DataFormat = DataFormat.TwosComplement)] public int fightPower { get; set; }
+        /// <summary>Worn equipment by equip type, and lieutenants by slot.</summary>
+        [ProtoMember(6, Name=@"equips", DataFormat = DataFormat.Default)] public List<Sm_HeroEquipmentInfo> equips { get; } = new List<Sm_HeroEquipmentInfo>();
+        [ProtoMember(7, Name=@"lieutenants", DataFormat = DataFormat.Default)] public List<Sm_HeroEquipmentInfo> lieutenants { get; } = new List<Sm_HeroEquipmentInfo>();
+        /// <summary>id = yoke id, value = how many of its heroes are active.</summary>
+        [ProtoMember(8, Name=@"yokes", DataFormat = DataFormat.Default)] public List<Sm_Common_Battle_Attr> yokes { get; } = new List<Sm_Common_Battle_Attr>();
+        /// <summary>Final attributes: id = HERO_ATTR value.</summary>
+        [ProtoMember(9, Name=@"attrs", DataFormat = DataFormat.Default)] public List<Sm_Common_Battle_Attr> attrs { get; } = new List<Sm_Common_Battle_Attr>();
         private IExtension ext; IExtension IExtensible.GetExtensionObject(bool create) { return Extensible.GetExtensionObject(ref ext, create); }
     }
 

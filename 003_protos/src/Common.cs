@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -27,5 +28,40 @@ public class Common : MonoBehaviour
             DontDestroyOnLoad(mDontDestroyRunner.gameObject);
         }
         return mDontDestroyRunner.StartCoroutine(routine);
+    }
+
+    // The grid's children: item objects that can be used again.
+    public static List<GameObject> GetCanUseItemList(GameObject grid)
+    {
+        List<GameObject> list = new List<GameObject>();
+        for (int i = 0; i < grid.transform.childCount; i++)
+        {
+            list.Add(grid.transform.GetChild(i).gameObject);
+        }
+        return list;
+    }
+
+    // The first of itemList, or else a copy of item under grid; shown, with its T.
+    public static T GetNewItemObj<T>(List<GameObject> itemList, GameObject grid, GameObject item) where T : Component
+    {
+        GameObject obj;
+        if (itemList.Count > 0)
+        {
+            obj = itemList[0];
+            itemList.RemoveAt(0);
+        }
+        else
+        {
+            obj = Instantiate(item) as GameObject;
+            AddChildToGameObject(grid, obj);
+        }
+        obj.SetActive(true);
+        return obj.GetComponent<T>();
+    }
+
+    public static void AddChildToGameObject(GameObject parent, GameObject child)
+    {
+        child.transform.parent = parent.transform;
+        child.transform.localPosition = Vector3.zero;
     }
 }

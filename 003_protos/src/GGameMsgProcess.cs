@@ -39,6 +39,7 @@ public class GGameMsgProcess
             }
         }
         manager.Register(() => new NSMResourcePoint(), OnResourcePoint);
+        manager.Register(() => new NSMSanguoRank(), OnRank);
         manager.Register(() => new NSMessage<Sm_ItemBag>((int)Sm_MsgType.ItemBag), OnNotify);
         manager.Register(() => new NSMessage<Sm_Login_GameServer>((int)Sm_MsgType.Login_GameServer), OnLogin);
         manager.Register(() => new NSMessage<Sm_Reconnect>((int)Sm_MsgType.Reconnect), OnReconnect);
@@ -100,6 +101,11 @@ public class GGameMsgProcess
         GameClient.Instance.Send((int)ProtoCodes.Code.CM_HEROS, msg);
     }
 
+    public void RequestRank()
+    {
+        GameClient.Instance.Send((int)ProtoCodes.Code.CM_RANK, new Cm_RANK());
+    }
+
     public void RequestMarquee(string content)
     {
         Cm_Marquee msg = new Cm_Marquee { action = Cm_Marquee.Action.SEND, outerRealmId = CenterClient.Instance.areaNumber, content = Encoding.UTF8.GetBytes(content) };
@@ -118,6 +124,12 @@ public class GGameMsgProcess
     protected void OnResourcePoint(GTCPMessage msg)
     {
         DataManager.Instance.data_playerResource.SetData(((NSMResourcePoint)msg).msg);
+        OnNotify(msg);
+    }
+
+    protected void OnRank(GTCPMessage msg)
+    {
+        DataManager.Instance.data_SanguoRank.SetData(((NSMSanguoRank)msg).msg);
         OnNotify(msg);
     }
 

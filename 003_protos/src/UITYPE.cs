@@ -5,6 +5,8 @@ public enum UITYPE
 {
     SanguoRank,
     SanguoRankeReward,
+    ResourceList,
+    NewPlayerGuide,
     HEROINFO,
     HEROEQUIPCHANGE,
     HEROUPGRADE,

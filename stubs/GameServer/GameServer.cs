@@ -17,7 +17,7 @@ public class GameServer
 {
     public class Account { public string uid, session, password, playerId; public bool visitor; }
     public class Player { public string id, name; public int level, vip; public Dictionary<int, long> resources = new(); }
-    public class Rank { public string playerId; public int rank, floor; }
+    public class Rank { public string playerId, name; public int level, vip, floor, icon; public bool lifeLong; }
     public class Data { public List<Account> accounts = new(); public List<Player> players = new(); public List<Rank> ranks = new(); }
     public class Conn { public TcpClient tcp; public bool game; public string uid, session, playerId; }
 
@@ -53,6 +53,7 @@ public class GameServer
         foreach (var h in new[] { game, chat }) On<Cm_Reconnect>(h, 2, (c, m) => Send(c, 3, new Sm_Reconnect { action = Sm_Reconnect.Action.RECONNECT,
             result = Check(c, m.playerId, m.securityCode) ? Sm_Reconnect.Result.SUCCESS : Sm_Reconnect.Result.FAIL }));
         On<Cm_Login_GameServer>(game, 100, GameLogin);
+        On<Cm_RANK>(game, 366, Ranks);
         On<Cm_Marquee>(game, 380, (c, m) => Push(381, new Sm_Marquee { action = Sm_Marquee.Action.SEND, content = m.content }));
     }
 
@@ -154,6 +155,19 @@ public class GameServer
                 name = p.name, level = p.level, vipLevel = p.vip, serverTime = DateTimeOffset.UtcNow.ToUnixTimeSeconds() });
         if (p == null) return;
         Send(c, 171, Resources(p));
+    }
+
+    // Mystery-cavern ranking: entries with a floor reached, highest first; the player's own entry ranks 99999 without one.
+    void Ranks(Conn c, Cm_RANK m)
+    {
+        var r = new Sm_RANK { action = Sm_RANK.Action.SYNC };
+        var l = data.ranks.Where(x => x.floor > 0).OrderByDescending(x => x.floor).ToList();
+        Sm_MysteryCavern_Total T(Rank x) => new() { total = l.Contains(x) ? l.IndexOf(x) + 1 : 99999, playerName = Encoding.UTF8.GetBytes(x.name ?? ""),
+            playerLevel = x.level, vipLv = x.vip, iconId = x.icon, highestLevel = x.floor, isLifeLong = x.lifeLong };
+        r.mysteryCavern.AddRange(l.Select(T));
+        var me = data.ranks.Find(x => x.playerId == c.playerId);
+        if (me != null) r.myMysteryCavern = T(me);
+        Send(c, 367, r);
     }
 
     static Sm_ResourcePoint Resources(Player p)

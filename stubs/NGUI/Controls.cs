@@ -1,4 +1,4 @@
-// Stands in for NGUI's button, toggle, progress bar and scroll view.
+// Stands in for NGUI's button, button message, toggle, progress bar and scroll view.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -64,6 +64,18 @@ public class UIToggle : MonoBehaviour
     void OnDisable()
     {
         list.Remove(this);
+    }
+}
+
+// As NGUI's UIButtonMessage: a click calls functionName on the target's components (how views wire buttons).
+public class UIButtonMessage : MonoBehaviour
+{
+    public GameObject target;
+    public string functionName;
+
+    void OnClick()
+    {
+        target.transform.SendMessage(functionName);
     }
 }
 
