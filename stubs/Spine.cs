@@ -3,4 +3,6 @@ using UnityEngine;
 
 public class SkeletonAnimation : MonoBehaviour
 {
+    // The animation playing (spine-unity sets it on the skeleton).
+    public string AnimationName;
 }

@@ -72,9 +72,10 @@ public class ChatServerMsgProcess
     {
         Sm_Reconnect msg = ((NSMessage<Sm_Reconnect>)message).msg;
         LogManager.Instance.Log("Chat reconnect: {0}", msg.result);
+        // The server no longer knows the session: auth again, which logs in to game and chat anew.
         if (msg.result != Sm_Reconnect.Result.SUCCESS)
         {
-            MainMonobehaviour.needLoginChat = true;
+            MainMonobehaviour.needLoginCenter = true;
         }
     }
 }

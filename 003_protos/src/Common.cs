@@ -59,6 +59,12 @@ public class Common : MonoBehaviour
         return obj.GetComponent<T>();
     }
 
+    // NGUI's colour code for the text after it, e.g. [ff0000].
+    public static string ColorToUITextString(Color color)
+    {
+        return string.Format("[{0:x2}{1:x2}{2:x2}]", (int)(color.r * 255), (int)(color.g * 255), (int)(color.b * 255));
+    }
+
     public static void AddChildToGameObject(GameObject parent, GameObject child)
     {
         child.transform.parent = parent.transform;

@@ -21,6 +21,8 @@ public class DataManager
     public SData_Order data_Order = new SData_Order();
     public SData_PlayerResource data_playerResource = new SData_PlayerResource();
     public SData_SanguoRank data_SanguoRank = new SData_SanguoRank();
+    public SData_HeroTeam data_HeroTeam = new SData_HeroTeam();
+    public SData_ItemBag data_itemBag = new SData_ItemBag();
 
     public void Clear()
     {
@@ -29,5 +31,7 @@ public class DataManager
         data_Order = new SData_Order();
         data_playerResource = new SData_PlayerResource();
         data_SanguoRank = new SData_SanguoRank();
+        data_HeroTeam = new SData_HeroTeam();
+        data_itemBag = new SData_ItemBag();
     }
 }

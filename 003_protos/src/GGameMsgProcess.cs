@@ -40,7 +40,8 @@ public class GGameMsgProcess
         }
         manager.Register(() => new NSMResourcePoint(), OnResourcePoint);
         manager.Register(() => new NSMSanguoRank(), OnRank);
-        manager.Register(() => new NSMessage<Sm_ItemBag>((int)Sm_MsgType.ItemBag), OnNotify);
+        manager.Register(() => new NSMHeros(), OnHeros);
+        manager.Register(() => new NSMessage<Sm_ItemBag>((int)Sm_MsgType.ItemBag), OnItemBag);
         manager.Register(() => new NSMessage<Sm_Login_GameServer>((int)Sm_MsgType.Login_GameServer), OnLogin);
         manager.Register(() => new NSMessage<Sm_Reconnect>((int)Sm_MsgType.Reconnect), OnReconnect);
     }
@@ -133,6 +134,18 @@ public class GGameMsgProcess
         OnNotify(msg);
     }
 
+    protected void OnHeros(GTCPMessage msg)
+    {
+        DataManager.Instance.data_HeroTeam.SetData(((NSMHeros)msg).msg);
+        OnNotify(msg);
+    }
+
+    protected void OnItemBag(GTCPMessage msg)
+    {
+        DataManager.Instance.data_itemBag.SetData(((NSMessage<Sm_ItemBag>)msg).msg);
+        OnNotify(msg);
+    }
+
     protected void OnLogin(GTCPMessage message)
     {
         Sm_Login_GameServer msg = ((NSMessage<Sm_Login_GameServer>)message).msg;
@@ -148,6 +161,7 @@ public class GGameMsgProcess
         player.id = msg.playerId;
         player.name = msg.name;
         player.level = msg.level;
+        player.vipLevel = msg.vipLevel;
         GameMain.OnLoginSucced();
     }
 
@@ -155,10 +169,10 @@ public class GGameMsgProcess
     {
         Sm_Reconnect msg = ((NSMessage<Sm_Reconnect>)message).msg;
         LogManager.Instance.Log("Game reconnect: {0}", msg.result);
-        // The server no longer knows the session: log in again.
+        // The server no longer knows the session: auth again, which logs in to game and chat anew.
         if (msg.result != Sm_Reconnect.Result.SUCCESS)
         {
-            MainMonobehaviour.needLoginGame = true;
+            MainMonobehaviour.needLoginCenter = true;
         }
     }
 }

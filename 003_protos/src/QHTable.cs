@@ -76,8 +76,9 @@ public class QHTable<T> where T : new()
         return Datas().ContainsKey(id);
     }
 
+    // default (null) when the table has no such row
     public T GetElement(int id)
     {
-        return Datas()[id];
+        return Datas().ContainsKey(id) ? Datas()[id] : default(T);
     }
 }

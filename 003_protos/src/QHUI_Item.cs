@@ -8,6 +8,7 @@ public class QHUI_Item : MonoBehaviour
     public UISprite spriteIcon;
     public UILabel labelCount;
     public ItemBase mItem;
+    public GameObject spritePoint;
 
     GameObject eventTarget;
     string eventMethod;
@@ -18,6 +19,12 @@ public class QHUI_Item : MonoBehaviour
         mItem = item;
         spriteIcon.spriteName = item == null ? string.Empty : "Item_" + item.id;
         labelCount.text = item == null ? string.Empty : item.size.ToString();
+    }
+
+    // The red point: a better item is free for this slot.
+    public void SetPoint(bool show)
+    {
+        spritePoint.SetActive(show);
     }
 
     public void SetEvent(GameObject target, string methodName, GameObject param)

@@ -20,4 +20,12 @@ public class TableManager
     public QHTable<QH_Data_Payment> TablePayment = new QHTable<QH_Data_Payment>("Table/Payment");
     public QHTable<QH_Data_RankReward> TableRankReward = new QHTable<QH_Data_RankReward>("Table/RankReward");
     public QHTable<QH_Data_NewPlayerGuide> TableNewPlayerGuide = new QHTable<QH_Data_NewPlayerGuide>("Table/NewPlayerGuide");
+    public QHTable<QH_Data_HeroBase> TableHeroBase = new QHTable<QH_Data_HeroBase>("Table/HeroBase");
+    public QHTable<QH_Data_HeroExp> TableHeroExp = new QHTable<QH_Data_HeroExp>("Table/HeroExp");
+    public QHTable<QH_Data_HeroLevelLimit> TableHeroLevelLimit = new QHTable<QH_Data_HeroLevelLimit>("Table/HeroLevelLimit");
+    public QHTable<QH_Data_HeroAttrType> TableHeroAttrType = new QHTable<QH_Data_HeroAttrType>("Table/HeroAttrType");
+    public QHTable<QH_Data_HeroYokeEffect> TableHeroYokeEffect = new QHTable<QH_Data_HeroYokeEffect>("Table/HeroYokeEffect");
+    public QHTable<QH_Data_SkillBase> CheckTableSkillBase = new QHTable<QH_Data_SkillBase>("Table/SkillBase");
+    public QHTable<QH_Data_ItemBagConfig> TableItemBagConfig = new QHTable<QH_Data_ItemBagConfig>("Table/ItemBagConfig");
+    public QHTable<QH_Data_ItemTemplate_Lieutenant> TableItemTemplate_Lieutenant = new QHTable<QH_Data_ItemTemplate_Lieutenant>("Table/ItemTemplate_Lieutenant");
 }

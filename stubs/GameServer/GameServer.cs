@@ -16,9 +16,14 @@ using H = System.Collections.Generic.Dictionary<int, (System.Type t, System.Acti
 public class GameServer
 {
     public class Account { public string uid, session, password, playerId; public bool visitor; }
-    public class Player { public string id, name; public int level, vip; public Dictionary<int, long> resources = new(); }
+    public class Player { public string id, name; public int level, vip; public Dictionary<int, long> resources = new();
+        public List<Hero> heroes = new(); public Dictionary<int, int> items = new(); public List<Special> specials = new(); }
+    // Worn equipment and lieutenants are the specials whose heroId names the hero (at equipType / slot).
+    public class Hero { public int id, level, exp, classLevel; public Dictionary<int, int> yokes = new(), attrs = new(); }
+    public class Special { public int sId, itemId, heroId, equipType, quality, itemType, tableType, slot; }
     public class Rank { public string playerId, name; public int level, vip, floor, icon; public bool lifeLong; }
-    public class Data { public List<Account> accounts = new(); public List<Player> players = new(); public List<Rank> ranks = new(); }
+    public class Data { public List<Account> accounts = new(); public List<Player> players = new(); public List<Rank> ranks = new();
+        public Dictionary<int, int> heroExp = new(); public List<int[]> classCost = new(); }
     public class Conn { public TcpClient tcp; public bool game; public string uid, session, playerId; }
 
     public Data data;
@@ -54,6 +59,7 @@ public class GameServer
             result = Check(c, m.playerId, m.securityCode) ? Sm_Reconnect.Result.SUCCESS : Sm_Reconnect.Result.FAIL }));
         On<Cm_Login_GameServer>(game, 100, GameLogin);
         On<Cm_RANK>(game, 366, Ranks);
+        On<Cm_Heros>(game, 260, Heros);
         On<Cm_Marquee>(game, 380, (c, m) => Push(381, new Sm_Marquee { action = Sm_Marquee.Action.SEND, content = m.content }));
     }
 
@@ -155,6 +161,10 @@ public class GameServer
                 name = p.name, level = p.level, vipLevel = p.vip, serverTime = DateTimeOffset.UtcNow.ToUnixTimeSeconds() });
         if (p == null) return;
         Send(c, 171, Resources(p));
+        Send(c, 160, Bag(p));
+        var heroes = new Sm_Heros { action = Sm_Heros.Action.Sync };
+        heroes.hero.AddRange(p.heroes.Select(h => HeroOf(p, h)));
+        Send(c, 261, heroes);
     }
 
     // Mystery-cavern ranking: entries with a floor reached, highest first; the player's own entry ranks 99999 without one.
@@ -168,6 +178,74 @@ public class GameServer
         var me = data.ranks.Find(x => x.playerId == c.playerId);
         if (me != null) r.myMysteryCavern = T(me);
         Send(c, 367, r);
+    }
+
+    // Level up spends exploit (resource 4) for the missing experience, a class advance the items of its cost,
+    // one-key equip puts each free item on its equip type (the one worn there goes back), drop takes all off.
+    void Heros(Conn c, Cm_Heros m)
+    {
+        var p = PlayerOf(c.playerId);
+        var h = p?.heroes.Find(x => x.id == m.heroId);
+        if (h == null) return;
+        var r = new Sm_Heros { resultCode = 1, action = m.action == Cm_Heros.Action.LEVELUP ? Sm_Heros.Action.LevelUp
+            : m.action == Cm_Heros.Action.UPGRADE ? Sm_Heros.Action.UpgradeSuccess : Sm_Heros.Action.Zhuangbei };
+        if (m.action == Cm_Heros.Action.LEVELUP)
+        {
+            long need = data.heroExp.GetValueOrDefault(h.level) - h.exp, has = p.resources.GetValueOrDefault(4);
+            if (has < need) { Send(c, 261, r); return; }
+            (p.resources[4], h.level, h.exp) = (has - need, h.level + 1, 0);
+            Grow(h, 10, null);
+            Send(c, 171, Resources(p));
+        }
+        else if (m.action == Cm_Heros.Action.UPGRADE)
+        {
+            var cost = data.classCost.ElementAtOrDefault(h.classLevel - 1);
+            if (cost == null || p.items.GetValueOrDefault(cost[0]) < cost[1]) { Send(c, 261, r); return; }
+            p.items[cost[0]] -= cost[1];
+            h.classLevel++;
+            Grow(h, 50, r.attrChanges);
+            r.hero.Add(new Sm_Hero { heroId = h.id, calssLevel = h.classLevel });
+            Send(c, 160, Bag(p));
+        }
+        else
+        {
+            var put = p.specials.Where(s => s.heroId == 0 && s.tableType == 1 && m.action == Cm_Heros.Action.ONEKEY_EQUIP && (m.itemIds ?? new()).Contains(s.sId)).ToList();
+            foreach (var s in p.specials.Where(s => s.heroId == h.id && s.tableType == 1 && (m.action == Cm_Heros.Action.ONEKEY_DROP || put.Any(x => x.equipType == s.equipType))))
+                s.heroId = 0;
+            put.ForEach(s => s.heroId = h.id);
+            r.hero.Add(HeroOf(p, h));
+            Send(c, 160, Bag(p));
+        }
+        r.resultCode = 0;
+        Send(c, 261, r);
+        if (r.action != Sm_Heros.Action.Zhuangbei) Send(c, 261, new Sm_Heros { action = Sm_Heros.Action.Yongshi, hero = { HeroOf(p, h) } });
+    }
+
+    static void Grow(Hero h, int n, List<Sm_HeroAttrChange> changes)
+    {
+        foreach (var k in h.attrs.Keys.ToList())
+        {
+            changes?.Add(new Sm_HeroAttrChange { oldAttr = new Sm_Common_Battle_Attr { id = k, value = h.attrs[k] }, newAttr = new Sm_Common_Battle_Attr { id = k, value = h.attrs[k] + n } });
+            h.attrs[k] += n;
+        }
+    }
+
+    static Sm_Hero HeroOf(Player p, Hero h)
+    {
+        var r = new Sm_Hero { heroId = h.id, calssLevel = h.classLevel, level = h.level, exp = h.exp, fightPower = h.attrs.Values.Sum() };
+        foreach (var s in p.specials.Where(s => s.heroId == h.id))
+            (s.tableType == 2 ? r.lieutenants : r.equips).Add(new Sm_HeroEquipmentInfo { type = s.tableType == 2 ? s.slot : s.equipType, sId = s.sId });
+        foreach (var e in h.yokes) r.yokes.Add(new Sm_Common_Battle_Attr { id = e.Key, value = e.Value });
+        foreach (var e in h.attrs) r.attrs.Add(new Sm_Common_Battle_Attr { id = e.Key, value = e.Value });
+        return r;
+    }
+
+    static Sm_ItemBag Bag(Player p)
+    {
+        var r = new Sm_ItemBag { action = Sm_ItemBag.Action.SYNC };
+        foreach (var e in p.items) r.items.Add(new Sm_ItemBag_ItemPojo { itemId = e.Key, count = e.Value });
+        foreach (var s in p.specials) r.specialItems.Add(new Sm_SpecialItem { sId = s.sId, itemId = s.itemId, heroId = s.heroId, equipType = s.equipType, quality = s.quality, itemType = s.itemType, tableType = s.tableType });
+        return r;
     }
 
     static Sm_ResourcePoint Resources(Player p)

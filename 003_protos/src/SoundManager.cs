@@ -1,0 +1,10 @@
+/// <summary>
+/// Sound effects. This machine has no audio output, so a played effect is only logged.
+/// </summary>
+public class SoundManager
+{
+    public static void StaticPlaySE(string path)
+    {
+        LogManager.Instance.Log("PlaySE {0}", path);
+    }
+}

@@ -1,0 +1,125 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using ProtoBuf;
+using soldaNia.dorlaRia.centerServer.protos;
+using soldaNia.dorlaRia.gameServer.protos;
+using UnityEngine;
+using Xunit;
+
+public class NetworkTests : IDisposable
+{
+    readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+    NetworkStream server;
+
+    public NetworkTests()
+    {
+        listener.Start();
+    }
+
+    public void Dispose()
+    {
+        GameMain.Disconect();
+        listener.Stop();
+    }
+
+    // Connects the client to the test's listener and returns once both ends are up.
+    void Connect(GTCPClient client)
+    {
+        client.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+        server = listener.AcceptTcpClient().GetStream();
+        Assert.True(Pump(client, () => client.state == CONNECTION_STATE.CONNECTED));
+    }
+
+    static bool Pump(GTCPClient client, Func<bool> done)
+    {
+        for (int i = 0; i < 300 && !done(); i++)
+        {
+            client.ProcessMessage();
+            Thread.Sleep(10);
+        }
+        return done();
+    }
+
+    static byte[] Frame(int msgId, object msg)
+    {
+        MemoryStream payload = new MemoryStream();
+        Serializer.NonGeneric.Serialize(payload, msg);
+        byte[] frame = new byte[8 + payload.Length];
+        BitConverter.GetBytes(IPAddress.HostToNetworkOrder((int)payload.Length + 4)).CopyTo(frame, 0);
+        BitConverter.GetBytes(IPAddress.HostToNetworkOrder(msgId)).CopyTo(frame, 4);
+        payload.ToArray().CopyTo(frame, 8);
+        return frame;
+    }
+
+    [Fact]
+    public void PushReachesAddMsgNotifyHandlerDecoded()
+    {
+        GGameMsgProcess.Instance.Initialize(GameClient.Instance.messageProcessManager);
+        Connect(GameClient.Instance);
+        Sm_Sigin got = null;
+        GGameMsgProcess.MsgNotify handler = m => got = ((NSMSignIn)m).msg;
+        GGameMsgProcess.Instance.AddMsgNotify(401, handler);
+        server.Write(Frame(401, new Sm_Sigin { action = Sm_Sigin.Action.RESP_SYNC, resultCode = 7 }));
+        Assert.True(Pump(GameClient.Instance, () => got != null));
+        GGameMsgProcess.Instance.DeleteMsgNotify(401, handler);
+        Assert.Equal(7, got.resultCode);
+    }
+
+    [Fact]
+    public void FrameSplitAcrossReadsIsJoined()
+    {
+        GGameMsgProcess.Instance.Initialize(GameClient.Instance.messageProcessManager);
+        Connect(GameClient.Instance);
+        NSMResourcePoint got = null;
+        GGameMsgProcess.MsgNotify handler = m => got = (NSMResourcePoint)m;
+        GGameMsgProcess.Instance.AddMsgNotify((int)Sm_MsgType.ResourcePoint, handler);
+        Sm_ResourcePoint msg = new Sm_ResourcePoint { action = Sm_ResourcePoint.Action.QUERY };
+        msg.items.Add(new Sm_ResourcePointItem { itemId = 1, count = 500 });
+        byte[] frame = Frame(171, msg);
+        server.Write(frame, 0, 6);
+        server.Flush();
+        Thread.Sleep(50);
+        server.Write(frame, 6, frame.Length - 6);
+        Assert.True(Pump(GameClient.Instance, () => got != null));
+        GGameMsgProcess.Instance.DeleteMsgNotify((int)Sm_MsgType.ResourcePoint, handler);
+        Assert.Equal(500, got.msg.items[0].count);
+    }
+
+    [Fact]
+    public void WrongMessageIdIsDroppedAndNextFrameHandled()
+    {
+        GGameMsgProcess.Instance.Initialize(GameClient.Instance.messageProcessManager);
+        Connect(GameClient.Instance);
+        NSMHeros got = null;
+        GGameMsgProcess.MsgNotify handler = m => got = (NSMHeros)m;
+        GGameMsgProcess.Instance.AddMsgNotify(261, handler);
+        server.Write(Frame(999, new Sm_Heros()));
+        server.Write(Frame(261, new Sm_Heros { action = Sm_Heros.Action.LevelUp }));
+        Assert.True(Pump(GameClient.Instance, () => got != null));
+        GGameMsgProcess.Instance.DeleteMsgNotify(261, handler);
+        Assert.Equal(Sm_Heros.Action.LevelUp, got.msg.action);
+        Assert.Equal(CONNECTION_STATE.CONNECTED, GameClient.Instance.state);
+    }
+
+    [Fact]
+    public void AuthFailureStopsTheLoginWithAPrompt()
+    {
+        Player.Reset();
+        Common.StartDontDestroyCoroutine(UIManager.Instance.Initialize());
+        Assert.True(Player.RunUntil(() => UIManager.Instance.uiRoot != null, 2));
+        CenterServerMsgProcess.Instance.Initialize(CenterClient.Instance.messageProcessManager);
+        Connect(CenterClient.Instance);
+        CenterServerMsgProcess.Instance.RequestAuth(PlatformType.YiJie, "u1", "bad", 1);
+        byte[] head = new byte[8];
+        server.ReadExactly(head);
+        Assert.Equal(10, IPAddress.NetworkToHostOrder(BitConverter.ToInt32(head, 4)));
+        server.Write(Frame(11, new Sm_Auth { action = Sm_Auth.Action.AUTH, result = Sm_Auth.Result.FAIL }));
+        Assert.True(Pump(CenterClient.Instance, () => CenterClient.Instance.state == CONNECTION_STATE.DISCONNECTED));
+        Assert.Equal(CONNECTION_STATE.DISCONNECTED, GameClient.Instance.state);
+        Assert.False(MainMonobehaviour.needLoginGame);
+        Assert.Contains(LanguageManager.GetValue("SDK.Message_LoginFailed"), Player.Dump());
+    }
+}
