@@ -72,10 +72,10 @@ public class ChatServerMsgProcess
     {
         Sm_Reconnect msg = ((NSMessage<Sm_Reconnect>)message).msg;
         LogManager.Instance.Log("Chat reconnect: {0}", msg.result);
-        // The server no longer knows the session: auth again, which logs in to game and chat anew.
+        // Logs in again; a session the server lost comes back with the game server's (GGameMsgProcess.OnReconnect).
         if (msg.result != Sm_Reconnect.Result.SUCCESS)
         {
-            MainMonobehaviour.needLoginCenter = true;
+            MainMonobehaviour.needLoginChat = true;
         }
     }
 }
