@@ -140,9 +140,11 @@ public abstract class GTCPClient
         }
         catch (Exception)
         {
+            SetState(tcp, CONNECTION_STATE.CONNECTFAIL);
             Post(tcp, () => { socket = null; _state = CONNECTION_STATE.CONNECTFAIL; OnError(TCPCONNECT_ERROR.CONNECT_FAIL); });
             return;
         }
+        SetState(tcp, CONNECTION_STATE.CONNECTED);
         Post(tcp, () => { _state = CONNECTION_STATE.CONNECTED; heartBeatTime = 0; OnConnectSucceed(); });
         try
         {
@@ -162,6 +164,16 @@ public abstract class GTCPClient
         catch (Exception)
         {
             Post(tcp, () => { Disconnect(); OnError(TCPCONNECT_ERROR.RECV_ERROR); });
+        }
+    }
+
+    // The connect result is seen at once: YijieLogin.BindAccount waits on it before MainMonobehaviour runs this
+    // client's events.
+    private void SetState(TcpClient tcp, CONNECTION_STATE value)
+    {
+        if (tcp == socket)
+        {
+            _state = value;
         }
     }
 

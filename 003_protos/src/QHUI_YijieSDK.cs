@@ -34,7 +34,8 @@ public class QHUI_YijieSDK : MonoBehaviour
     protected bool mVisitor = false;
     protected bool mConnecting = false;
 
-    void Start()
+    // The buttons are wired as the view is built, as a prefab holds its wiring.
+    void Awake()
     {
         YijieLogin login = GetComponent<YijieLogin>();
         loginButton.onClick.Add(new EventDelegate(login, "OnClickYijieLogin"));

@@ -67,7 +67,7 @@ public class GameServer
 
     public void Start(string dataFile, int center = 9101, int game = 9102, int chat = 9103, int http = 9180, string res = null)
     {
-        data = JsonSerializer.Deserialize<Data>(File.ReadAllText(dataFile), new JsonSerializerOptions { IncludeFields = true });
+        data = JsonSerializer.Deserialize<Data>(File.ReadAllText(dataFile), new JsonSerializerOptions { IncludeFields = true, ReadCommentHandling = JsonCommentHandling.Skip });
         ResFolder = res;
         CenterPort = Listen(center, this.center);
         GamePort = Listen(game, this.game);
@@ -91,7 +91,7 @@ public class GameServer
         listeners.ForEach(l => l.Stop());
         listeners.Clear();
         lock (conns) conns.ForEach(c => c.tcp.Close());
-        http.Close();
+        http?.Close();
     }
 
     // Sends a message to every game connection that has logged in.
@@ -296,7 +296,7 @@ public class GameServer
                 lock (data) e.h(c, m);
             }
         }
-        catch (Exception x) when (x is IOException or EndOfStreamException or ObjectDisposedException or SocketException) { }
+        catch (Exception x) { Console.WriteLine($"{port}: closed ({x.GetType().Name})"); }
         lock (conns) conns.Remove(c);
         c.tcp.Close();
     }
