@@ -1,12 +1,9 @@
 /// <summary>
-/// The officer tab of the rank window; the rank reply carries no officer ranks, so it only keeps the data.
+/// The officer tab of the rank window; the rank reply carries no officer ranks, so it shows nothing.
 /// </summary>
 public class QHUI_Sanguo_OfficerRank : UnityEngine.MonoBehaviour
 {
-    public SData_SanguoRank data;
-
     public void SetData(SData_SanguoRank data)
     {
-        this.data = data;
     }
 }

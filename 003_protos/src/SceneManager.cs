@@ -31,7 +31,6 @@ public class SceneManager
     public SCENETYPE currentScene = SCENETYPE.CHECKANDDOWNLOAD;
     // The current scene's object (the first scene's sets itself).
     public GameObject sceneAIObject;
-    public string battleData;
 
     public bool IsBattleScene
     {
@@ -50,7 +49,6 @@ public class SceneManager
 
     public void StartBattleWar(string jsonString)
     {
-        battleData = jsonString;
         ChangeScene(SCENETYPE.BATTLE);
     }
 
