@@ -6,11 +6,11 @@ using UnityEngine;
 public class QHUI_SystemOperation : MonoBehaviour
 {
     public QHUI_ToasterManager mToaster;
-    public GameObject resourceList;
 
+    // The resource bar window (SceneCityMain opens it).
     public void SetResourceListActive(bool active)
     {
-        resourceList.SetActive(active);
+        UIManager.Instance.GetWindowScript<QHUI_ResourceList>(UITYPE.ResourceList).gameObject.SetActive(active);
     }
 
     // The hero button: the hero window on the first of the player's heroes.

@@ -51,12 +51,12 @@ public class ResourceDownload
         {
             Directory.CreateDirectory(RuntimeCommon.PersistentDataConfigPath);
             File.WriteAllText(listPath, list.text);
-            ResourceManager.Instance.Initialize();
         }
         else
         {
             LogManager.Instance.LogError("ResourceDownload {0}: {1}", url, error);
         }
+        ResourceManager.Instance.Initialize();
         endEvent();
     }
 

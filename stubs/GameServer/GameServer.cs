@@ -24,7 +24,7 @@ public class GameServer
     public class Rank { public string playerId, name; public int level, vip, floor, icon; public bool lifeLong; }
     public class Data { public List<Account> accounts = new(); public List<Player> players = new(); public List<Rank> ranks = new();
         public Dictionary<int, int> heroExp = new(); public List<int[]> classCost = new(); }
-    public class Conn { public TcpClient tcp; public bool game; public string uid, session, playerId; }
+    public class Conn { public TcpClient tcp; public bool game; public string playerId; }
 
     public Data data;
     public string ResFolder;
@@ -52,7 +52,6 @@ public class GameServer
     {
         foreach (var h in new[] { center, game, chat }) On<CM_HeartBeat>(h, 1, (c, m) => { });
         On<Cm_Auth>(center, 10, Auth);
-        On<Cm_Register>(center, 12, Register);
         On<Cm_Login_ChatServer>(chat, 20, (c, m) => Send(c, 21, new Sm_Login_ChatServer { action = Sm_Login_ChatServer.Action.LOGIN,
             result = Check(c, m.playerId, m.securityCode) ? Sm_Login_ChatServer.Result.SUCCESS : Sm_Login_ChatServer.Result.FAIL }));
         foreach (var h in new[] { game, chat }) On<Cm_Reconnect>(h, 2, (c, m) => Send(c, 3, new Sm_Reconnect { action = Sm_Reconnect.Action.RECONNECT,
@@ -60,7 +59,7 @@ public class GameServer
         On<Cm_Login_GameServer>(game, 100, GameLogin);
         On<Cm_RANK>(game, 366, Ranks);
         On<Cm_Heros>(game, 260, Heros);
-        On<Cm_Marquee>(game, 380, (c, m) => Push(381, new Sm_Marquee { action = Sm_Marquee.Action.SEND, content = m.content }));
+        On<Cm_Marquee>(game, 380, (c, m) => { }); // the client reads no marquee
     }
 
     static void On<T>(H d, int id, Action<Conn, T> h) => d[id] = (typeof(T), (c, m) => h(c, (T)m));
@@ -128,7 +127,6 @@ public class GameServer
         }
         else
         {
-            (c.uid, c.session) = (m.uid, m.session);
             if (a?.session == m.session && PlayerOf(a.playerId) != null)
             {
                 codes[a.playerId] = Convert.ToHexString(RandomNumberGenerator.GetBytes(8));
@@ -137,20 +135,6 @@ public class GameServer
             }
         }
         Send(c, 11, r);
-    }
-
-    // Creates the player of the account last authenticated on this connection (and the account if it is new).
-    void Register(Conn c, Cm_Register m)
-    {
-        var a = data.accounts.Find(x => x.uid == c.uid);
-        bool ok = c.uid != null && (a == null || a.session == c.session && a.playerId == null);
-        if (ok)
-        {
-            if (a == null) data.accounts.Add(a = new Account { uid = c.uid, session = c.session });
-            a.playerId = (data.players.Select(p => long.TryParse(p.id, out var n) ? n : 0).DefaultIfEmpty().Max() + 1).ToString();
-            data.players.Add(new Player { id = a.playerId, name = m.name, level = 1 });
-        }
-        Send(c, 13, new Sm_Register { action = Sm_Register.Action.REGISTER, result = ok ? Sm_Register.Result.SUCCESS : Sm_Register.Result.FAIL });
     }
 
     void GameLogin(Conn c, Cm_Login_GameServer m)
@@ -322,7 +306,7 @@ public class GameServer
             string path = x.Request.Url.AbsolutePath, f = Path.Combine(ResFolder ?? "", path.Length > 5 ? path[5..] : "");
             byte[] body = [];
             if (path == "/login") lock (data) body = Encoding.UTF8.GetBytes(VisitorLogin(q["account"], q["password"]));
-            else if (path == "/log") Console.WriteLine("client log: " + WebUtility.UrlDecode(x.Request.Url.Query) + new StreamReader(x.Request.InputStream).ReadToEnd());
+            else if (path == "/log") Console.WriteLine("client log: " + WebUtility.UrlDecode(x.Request.Url.Query));
             else if (path == "/res/files.txt") body = Encoding.UTF8.GetBytes(FileList());
             else if (path.StartsWith("/res/") && ResFolder != null && File.Exists(f)) body = File.ReadAllBytes(f);
             else x.Response.StatusCode = 404;
@@ -345,8 +329,7 @@ public class GameServer
         if (ResFolder == null) return "";
         var sb = new StringBuilder();
         foreach (var f in Directory.GetFiles(ResFolder, "*", SearchOption.AllDirectories).Order())
-            if (Path.GetFileName(f) != "files.txt")
-                sb.Append(Path.GetRelativePath(ResFolder, f).Replace('\\', '/') + "," + Convert.ToHexStringLower(MD5.HashData(File.ReadAllBytes(f))) + "," + new FileInfo(f).Length + "\n");
+            sb.Append(Path.GetRelativePath(ResFolder, f).Replace('\\', '/') + "," + Convert.ToHexStringLower(MD5.HashData(File.ReadAllBytes(f))) + "," + new FileInfo(f).Length + "\n");
         return sb.ToString();
     }
 }
