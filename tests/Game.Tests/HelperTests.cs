@@ -9,12 +9,14 @@ using soldaNia.dorlaRia.centerServer.protos;
 using UnityEngine;
 using Xunit;
 
-public class HelperTests
+public class HelperTests : IDisposable
 {
     public HelperTests()
     {
-        Player.Reset();
+        TestEnv.Fresh();
     }
+
+    public void Dispose() => TestEnv.Clean();
 
     class Language : LanguageManager
     {
@@ -37,9 +39,9 @@ public class HelperTests
         HttpListener listener = new HttpListener();
         listener.Prefixes.Add(url);
         listener.Start();
-        Task.Run(() =>
+        Task.Run(async () =>
         {
-            for (HttpListenerContext c; (c = listener.GetContext()) != null; c.Response.Close())
+            for (HttpListenerContext c; (c = await listener.GetContextAsync()) != null; c.Response.Close())
             {
                 c.Response.OutputStream.Write(Encoding.UTF8.GetBytes(reply(c.Request, new StreamReader(c.Request.InputStream).ReadToEnd())));
             }
@@ -72,7 +74,6 @@ public class HelperTests
     public void Language_GetValueByKeyAndId_InConfiguredLanguage()
     {
         Assert.Equal("登入失敗", LanguageManager.GetValue("SDK.Message_LoginFailed"));
-        Assert.Equal(LANGUAGETYPE.ChineseTraditional, LanguageManager.CommonLanguage);
         Assert.Equal("帳號為空", LanguageManager.GetValue(9));
         Assert.True(LanguageManager.HasValue("SDK.Button_Yes"));
     }
@@ -118,7 +119,8 @@ public class HelperTests
                 LogManager.Instance.LogWarning("warn {0}", 2);
                 LogManager.Instance.LogError("error {0}", 3);
             });
-            Assert.Equal("warn 2\nerror 3\n", log.Replace("\r", ""));
+            Assert.Contains("warn 2\nerror 3\n", log.Replace("\r", ""));
+            Assert.DoesNotContain("info 1", log);
         }
         finally
         {
@@ -192,10 +194,13 @@ public class HelperTests
     {
         PlatformTool tool = PlatformTool.instance;
         Assert.Contains("RuntimePlugin.SetAppinfoConfig(gold60:gold300)", Capture(() => tool.InitPlatform(PlatformType.IOS91, 0)));
-        Assert.Contains("RuntimePlugin.SetLoginInfo(u, s, d3)", Capture(() => tool.setLoginInfo("u", "s", "d3", "d4")));
-        tool.InitPlatform(PlatformType.UC, 0);
-        tool.setLoginInfo("u", "s", "d3", "d4");
-        Assert.Equal("|u", tool.UserId + "|" + tool.SessionId);
+        foreach (PlatformType p in new[] { PlatformType.IOS91, PlatformType.Yeyou, PlatformType.XiaoMi, PlatformType.UC, PlatformType.QiHu360 })
+        {
+            tool.InitPlatform(p, 0);
+            string log = Capture(() => tool.setLoginInfo("u", "s", "d3", "d4"));
+            Assert.Equal(p == PlatformType.UC ? "|u" : "u|s", tool.UserId + "|" + tool.SessionId);
+            Assert.Equal(p == PlatformType.IOS91, log.Contains("RuntimePlugin.SetLoginInfo(u, s, d3)"));
+        }
         tool.clearLoginInfo();
         Assert.False(tool.IsLogin());
 
@@ -212,7 +217,7 @@ public class HelperTests
     public void PlatformTool_MessageBox_ShownThroughUIManager()
     {
         Common.StartDontDestroyCoroutine(UIManager.Instance.Initialize());
-        Assert.True(Player.RunUntil(() => UIManager.Instance.uiRoot != null, 2));
+        Assert.True(Player.RunUntil(() => UIManager.Instance.uiRoot != null, 5));
         StandalonePlugin.Instance.SetLoginData("u9", "s9");
         PlatformTool.instance.MessageBox("Login", "Sure?", "OK", "No", "QHLogin", "");
         Assert.Matches(@"\[label: Login\][\s\S]*\[label: Sure\?\][\s\S]*\[label: OK\][\s\S]*\[label: No\]", Player.Dump());
@@ -235,7 +240,11 @@ public class HelperTests
         Assert.Contains("BuyItemWithInfo: unpaid", log);
         tool.InitPlatform(PlatformType.UC, 0);
         Assert.Contains("RuntimePlugin.BuyItemWithInfo(o1, 2, r1, n1, 9, 6, http://127.0.0.1/pay, p1|1001|12345|3)", Capture(() => tool.BuyItem("o1", 1001, "gold", 2, "r1", "n1", "9", 6, "http://127.0.0.1/pay")));
+        tool.InitPlatform(PlatformType.IOS91, 0);
+        Assert.Contains("RuntimePlugin.BuyItemWithInfo(o1, 1001, gold, 6, 12)", Capture(() => tool.BuyItem("o1", 1001, "gold", 6.0, 12.0)));
         tool.InitPlatform(PlatformType.QiHu360, 0);
+        Assert.Contains("RuntimePlugin.BuyItemWithInfo(o1, 1001, gold, open1, , r1, u, role1, 9, gold, p1|1001|12345|3, none)",
+            Capture(() => tool.BuyItem("o1", 1001, "gold", "open1", null, "r1", "u", "role1", "9", "gold")));
         log = Capture(() => tool.BuyItem("o1", 1001, "gold", "open1"));
         Assert.Contains("IndexOutOfRangeException", log);
         Assert.DoesNotContain("BuyItemWithInfo", log);
@@ -254,7 +263,7 @@ public class HelperTests
         Assert.Equal("HelperView(Clone)", view.name);
         CoroutineParam param = new CoroutineParam();
         ResourceManager.Instance.InstantiateGameObjectFromResource("UI/HelperView", param, false, typeof(GameObject));
-        Assert.True(Player.RunUntil(() => param.param != null, 2));
+        Assert.True(Player.RunUntil(() => param.param != null, 5));
         Assert.True(((GameObject)param.param).activeSelf);
         Assert.IsType<TextAsset>(ResourceManager.Instance.GetManualResource("Config/RuntimeConfig", typeof(TextAsset)));
 

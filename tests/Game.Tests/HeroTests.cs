@@ -10,7 +10,7 @@ public class HeroTests : IDisposable
 
     public HeroTests()
     {
-        Player.Reset();
+        TestEnv.Fresh();
         server.Start(Path.Combine(AppContext.BaseDirectory, "sample-data.json"), 0, 0, 0, 0);
     }
 
@@ -18,7 +18,7 @@ public class HeroTests : IDisposable
     {
         GameMain.Disconect();
         server.Stop();
-        Player.Reset();
+        TestEnv.Clean();
     }
 
     // Starts the game, logs in on the server stand-in's sample player and opens the hero window with the city's hero button.

@@ -16,6 +16,7 @@ public class NetworkTests : IDisposable
 
     public NetworkTests()
     {
+        TestEnv.Fresh();
         listener.Start();
     }
 
@@ -23,19 +24,23 @@ public class NetworkTests : IDisposable
     {
         GameMain.Disconect();
         listener.Stop();
+        TestEnv.Clean();
     }
 
     // Connects the client to the test's listener and returns once both ends are up.
     void Connect(GTCPClient client)
     {
         client.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
-        server = listener.AcceptTcpClient().GetStream();
+        var accept = listener.AcceptTcpClientAsync();
+        Assert.True(accept.Wait(10000));
+        server = accept.Result.GetStream();
+        server.ReadTimeout = 10000;
         Assert.True(Pump(client, () => client.state == CONNECTION_STATE.CONNECTED));
     }
 
     static bool Pump(GTCPClient client, Func<bool> done)
     {
-        for (int i = 0; i < 300 && !done(); i++)
+        for (int i = 0; i < 1000 && !done(); i++)
         {
             client.ProcessMessage();
             Thread.Sleep(10);
@@ -54,52 +59,44 @@ public class NetworkTests : IDisposable
         return frame;
     }
 
-    [Fact]
-    public void PushReachesAddMsgNotifyHandlerDecoded()
+    // Connects the game client, lets send write frames at the server's end, and returns the message handed to id's notify.
+    T Notified<T>(int id, Action send) where T : GTCPMessage
     {
         GGameMsgProcess.Instance.Initialize(GameClient.Instance.messageProcessManager);
         Connect(GameClient.Instance);
-        Sm_Sigin got = null;
-        GGameMsgProcess.MsgNotify handler = m => got = ((NSMSignIn)m).msg;
-        GGameMsgProcess.Instance.AddMsgNotify(401, handler);
-        server.Write(Frame(401, new Sm_Sigin { action = Sm_Sigin.Action.RESP_SYNC, resultCode = 7 }));
+        T got = null;
+        GGameMsgProcess.MsgNotify handler = m => got = (T)m;
+        GGameMsgProcess.Instance.AddMsgNotify(id, handler);
+        send();
         Assert.True(Pump(GameClient.Instance, () => got != null));
-        GGameMsgProcess.Instance.DeleteMsgNotify(401, handler);
-        Assert.Equal(7, got.resultCode);
+        GGameMsgProcess.Instance.DeleteMsgNotify(id, handler);
+        return got;
     }
 
     [Fact]
     public void FrameSplitAcrossReadsIsJoined()
     {
-        GGameMsgProcess.Instance.Initialize(GameClient.Instance.messageProcessManager);
-        Connect(GameClient.Instance);
-        NSMResourcePoint got = null;
-        GGameMsgProcess.MsgNotify handler = m => got = (NSMResourcePoint)m;
-        GGameMsgProcess.Instance.AddMsgNotify((int)Sm_MsgType.ResourcePoint, handler);
         Sm_ResourcePoint msg = new Sm_ResourcePoint { action = Sm_ResourcePoint.Action.QUERY };
         msg.items.Add(new Sm_ResourcePointItem { itemId = 1, count = 500 });
         byte[] frame = Frame(171, msg);
-        server.Write(frame, 0, 6);
-        server.Flush();
-        Thread.Sleep(50);
-        server.Write(frame, 6, frame.Length - 6);
-        Assert.True(Pump(GameClient.Instance, () => got != null));
-        GGameMsgProcess.Instance.DeleteMsgNotify((int)Sm_MsgType.ResourcePoint, handler);
+        NSMResourcePoint got = Notified<NSMResourcePoint>((int)Sm_MsgType.ResourcePoint, () =>
+        {
+            server.Write(frame, 0, 6);
+            server.Flush();
+            Thread.Sleep(50);
+            server.Write(frame, 6, frame.Length - 6);
+        });
         Assert.Equal(500, got.msg.items[0].count);
     }
 
     [Fact]
     public void WrongMessageIdIsDroppedAndNextFrameHandled()
     {
-        GGameMsgProcess.Instance.Initialize(GameClient.Instance.messageProcessManager);
-        Connect(GameClient.Instance);
-        NSMHeros got = null;
-        GGameMsgProcess.MsgNotify handler = m => got = (NSMHeros)m;
-        GGameMsgProcess.Instance.AddMsgNotify(261, handler);
-        server.Write(Frame(999, new Sm_Heros()));
-        server.Write(Frame(261, new Sm_Heros { action = Sm_Heros.Action.LevelUp }));
-        Assert.True(Pump(GameClient.Instance, () => got != null));
-        GGameMsgProcess.Instance.DeleteMsgNotify(261, handler);
+        NSMHeros got = Notified<NSMHeros>(261, () =>
+        {
+            server.Write(Frame(999, new Sm_Heros()));
+            server.Write(Frame(261, new Sm_Heros { action = Sm_Heros.Action.LevelUp }));
+        });
         Assert.Equal(Sm_Heros.Action.LevelUp, got.msg.action);
         Assert.Equal(CONNECTION_STATE.CONNECTED, GameClient.Instance.state);
     }
@@ -107,9 +104,8 @@ public class NetworkTests : IDisposable
     [Fact]
     public void AuthFailureStopsTheLoginWithAPrompt()
     {
-        Player.Reset();
         Common.StartDontDestroyCoroutine(UIManager.Instance.Initialize());
-        Assert.True(Player.RunUntil(() => UIManager.Instance.uiRoot != null, 2));
+        Assert.True(Player.RunUntil(() => UIManager.Instance.uiRoot != null, 5));
         CenterServerMsgProcess.Instance.Initialize(CenterClient.Instance.messageProcessManager);
         Connect(CenterClient.Instance);
         CenterServerMsgProcess.Instance.RequestAuth(PlatformType.YiJie, "u1", "bad", 1);

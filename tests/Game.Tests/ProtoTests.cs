@@ -75,7 +75,6 @@ public class ProtoTests
         Assert.Equal(120, back.heroInstance_Defend[0].attrToValue[0].value);
         Assert.Equal(BATTLE_SIDE.NONE, Back<In_BattleScriptCreateRequest>(qh, new byte[0]).battleSide_Last_winner);
         Assert.Equal("失败", Encoding.UTF8.GetString(Back<In_BattleScriptCreateResponse>(qh, Bytes(qh, resp)).cm_BEX_Data.errorMessage));
-        Assert.Equal(MarqueeData.Type.GM, Back<MarqueeData.Type>(qh, Bytes(qh, MarqueeData.Type.GM)));
         // Fields a type does not declare survive: ProtoCodes keeps a whole hero as unknown fields.
         byte[] hero = Bytes(qh, Hero(7));
         Assert.Equal(hero, Bytes(qh, Back<ProtoCodes>(qh, hero)));

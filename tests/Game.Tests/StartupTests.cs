@@ -14,7 +14,7 @@ public class StartupTests : IDisposable
 
     readonly GameServer server = new GameServer();
     readonly string data = Path.Combine(AppContext.BaseDirectory, "sample-data.json");
-    readonly string dir = Directory.CreateTempSubdirectory().FullName;
+    readonly string dir = TestEnv.Fresh();
 
     public StartupTests()
     {
@@ -25,16 +25,13 @@ public class StartupTests : IDisposable
         Config.Set("CenterPort", server.CenterPort.ToString());
         Config.Set("LoginAddress", http + "/login");
         Config.Set("ResourceUrl", http + "/res/");
-        Environment.SetEnvironmentVariable("PERSISTENT_DATA_PATH", Path.Combine(dir, "pd"));
-        Player.Reset();
     }
 
     public void Dispose()
     {
         GameMain.Disconect();
         server.Stop();
-        Environment.SetEnvironmentVariable("PERSISTENT_DATA_PATH", null);
-        Player.Reset();
+        TestEnv.Clean();
     }
 
     static bool InScene(SCENETYPE type)
@@ -66,13 +63,13 @@ public class StartupTests : IDisposable
     public void StartUp_FetchesChangedFilesThenShowsLoginScreen()
     {
         StartGame();
-        Assert.Equal("v1", File.ReadAllText(Path.Combine(dir, "pd/data/notice.txt")));
+        Assert.Equal("v1", File.ReadAllText(Path.Combine(dir, "data/notice.txt")));
         Assert.Contains("BtnLogin", Player.Dump());
-        File.WriteAllText(Path.Combine(dir, "pd/data/notice.txt"), "local");
+        File.WriteAllText(Path.Combine(dir, "data/notice.txt"), "local");
         GameMain.LogOut();
         Assert.True(InScene(SCENETYPE.CHECKANDDOWNLOAD));
         Assert.True(InScene(SCENETYPE.LOGIN));
-        Assert.Equal("local", File.ReadAllText(Path.Combine(dir, "pd/data/notice.txt")));
+        Assert.Equal("local", File.ReadAllText(Path.Combine(dir, "data/notice.txt")));
     }
 
     [Fact]

@@ -4,15 +4,17 @@ using soldaNia.dorlaRia.gameServer.protos;
 using UnityEngine;
 using Xunit;
 
-public class WindowTests
+public class WindowTests : System.IDisposable
 {
     public WindowTests()
     {
-        Player.Reset();
+        TestEnv.Fresh();
         DataManager.Instance.Clear();
         Common.StartCoroutine(UIManager.Instance.Initialize());
         Player.RunUntil(() => UIManager.Instance.uiRoot != null, 5);
     }
+
+    public void Dispose() => TestEnv.Clean();
 
     // A message from the game server, through the client's wrappers and handlers.
     static void Receive(int id, object msg)
