@@ -49,6 +49,11 @@ public class GameMain
         }
     }
 
+    // Unity adds no bare MonoBehaviour, so the scene's runner is this empty subclass.
+    class SceneMonoBehaviour : MonoBehaviour
+    {
+    }
+
     public MonoBehaviour mainMonoBehaviour
     {
         get
@@ -58,7 +63,7 @@ public class GameMain
                 // This object is not marked DontDestroyOnLoad, so a scene change destroys it.
                 // Unity's null check then reports null, and the next access builds a new one.
                 var go = new GameObject("MainMonoBehaviour");
-                _mainMonoBehaviour = go.AddComponent<MonoBehaviour>();
+                _mainMonoBehaviour = go.AddComponent<SceneMonoBehaviour>();
             }
             return _mainMonoBehaviour;
         }

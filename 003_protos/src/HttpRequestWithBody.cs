@@ -71,12 +71,12 @@ public class HttpRequestWithBody : MonoBehaviour
     {
         if (mState == STATE.FINISH)
         {
-            // The state leaves FINISH before the callback, so the callback runs once even if it
-            // throws.
+            // The state leaves FINISH and the request is released before the callback, so the
+            // callback runs once and the object goes even if it throws or there is none.
             mState = STATE.DESTROY;
+            Destroy();
             if (mCallBack != null){
                 mCallBack(mSucced,mJson,mError);
-                Destroy();
             }
         }
     }

@@ -95,7 +95,7 @@ public class MainMonobehaviour : MonoBehaviour
         }
         catch (System.Exception ex)
         {
-            LogManager.Instance.LogError(string.Format("update() : {0}", ex.ToString()));
+            LogManager.Instance.LogError("update() : {0}", ex.ToString());
         }
     }
 

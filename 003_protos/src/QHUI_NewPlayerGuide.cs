@@ -73,9 +73,9 @@ public class QHUI_NewPlayerGuide : UIBase
 	//回复初始化的状态
 	public void Reset()
 	{
-		// Clearing mData also disarms nothing else; isNoMaskGuide keeps its value, so Update must
-		// not run with it true after Reset.
+		// Tracking stops with mData cleared, since Update reads mData while isNoMaskGuide is set.
 		mData = null;
+		isNoMaskGuide = false;
 		mWidGet.gameObject.SetActive (false);
 		mPointTween.gameObject.SetActive (false);
 	}

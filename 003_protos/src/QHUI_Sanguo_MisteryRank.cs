@@ -49,6 +49,10 @@ public class QHUI_Sanguo_MisteryRank : UIBase
                 labelMyRankValue.text = data.myMysteryCavern.total.ToString();
         }
 
+        if (myCavern == null)
+        {
+            data.rankMysteryCavern = new List<soldaNia.dorlaRia.gameServer.protos.Sm_MysteryCavern_Total>();
+        }
         maxPage = Mathf.CeilToInt(data.rankMysteryCavern.Count / 4f);
         if (maxPage == 0)
         {

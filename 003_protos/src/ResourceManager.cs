@@ -216,8 +216,8 @@ public class ResourceManager
 
     /// <summary>
     /// Unloads every cached bundle with Unload(false), which keeps objects already loaded from it.
-    /// Null entries are collected during the loop and removed afterwards, so keyList does not
-    /// change while it is being indexed.
+    /// All entries, unloaded or null, are collected during the loop and removed afterwards, so
+    /// keyList does not change while it is being indexed and the next load opens the bundle again.
     /// </summary>
     public void UnloadUnUsedAssets()
     {
@@ -233,6 +233,7 @@ public class ResourceManager
             if (bundle != null)
             {
                 bundle.Unload(false);
+                keyCollection.Add(s);
             }
             else
             {
@@ -417,8 +418,7 @@ public class ResourceManager
 
 	/// <summary>
 	/// Null obj returns at once, and no bundles are released. A cached bundle at this path is
-	/// unloaded with true, which also destroys objects loaded from it. The bundle stays in
-	/// mHasBundle.
+	/// unloaded with true, which also destroys objects loaded from it, and leaves mHasBundle.
 	/// </summary>
 	public void UnloadAsset(UnityEngine.Object obj, string path)
 	{
@@ -432,8 +432,9 @@ public class ResourceManager
 		if (mHasBundle.ContainsKey(path))
         {
             mHasBundle[path].Unload(true);
+            mHasBundle.Remove(path);
         }
-		else if (obj != null && obj is GameObject)
+		else if (obj != null && !(obj is GameObject) && !(obj is Component))
         {
             Resources.UnloadAsset(obj);
         }
@@ -453,8 +454,9 @@ public class ResourceManager
 		if (mHasBundle.ContainsKey(path))
         {
             mHasBundle[path].Unload(true);
+            mHasBundle.Remove(path);
         }
-		else if (obj != null && obj is GameObject)
+		else if (obj != null && !(obj is GameObject) && !(obj is Component))
         {
             Resources.UnloadAsset(obj);
         }

@@ -118,6 +118,11 @@ namespace UnityEngine
         // Unity's AddComponent(Type): Awake and OnEnable run at once when the object is active.
         public Component AddComponent(Type componentType)
         {
+            if (componentType == typeof(MonoBehaviour))
+            {
+                Debug.LogError("AddComponent: MonoBehaviour itself can't be added, only a class derived from it");
+                return null;
+            }
             var c = (Component)Activator.CreateInstance(componentType, true);
             c.gameObject = this;
             comps.Add(c);

@@ -153,6 +153,8 @@ public class HelperTests : IDisposable
         Assert.Equal("POST /p b=2", post);
         Assert.True(Player.RunUntil(() => get != null, 5));
         Assert.Equal("True GET /q?a=1 ", get);
+        HttpRequestWithBody noCallback = HttpRequestWithBody.StartRequest(HttpRequestWithBody.HTTPREQUEST_TYPE.GET, url + "n", null, "");
+        Assert.True(Player.RunUntil(() => noCallback == null, 5));
     }
 
     [Fact]
@@ -267,7 +269,18 @@ public class HelperTests : IDisposable
         Assert.True(((GameObject)param.param).activeSelf);
         Assert.IsType<TextAsset>(ResourceManager.Instance.GetManualResource("Config/RuntimeConfig", typeof(TextAsset)));
 
+        // Unloaded bundles leave the cache, so the next load opens them again.
         ResourceManager.Instance.UnloadUnUsedAssets();
-        Assert.Null(ResourceManager.Instance.GetAssetBundleResource("UI/HelperView", "HelperView", typeof(GameObject)));
+        Assert.NotNull(ResourceManager.Instance.GetAssetBundleResource("UI/HelperView", "HelperView", typeof(GameObject)));
+        ResourceManager.Instance.UnloadAssetWithoutDefaultUnload(view, "UI/HelperView");
+        Assert.NotNull(ResourceManager.Instance.GetAssetBundleResource("UI/HelperView", "HelperView", typeof(GameObject)));
+    }
+
+    [Fact]
+    public void GameMain_SceneMonoBehaviour_Added()
+    {
+        MonoBehaviour runner = GameMain.Instance.mainMonoBehaviour;
+        Assert.NotNull(runner);
+        Assert.Same(runner, GameMain.Instance.mainMonoBehaviour);
     }
 }

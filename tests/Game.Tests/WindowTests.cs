@@ -136,6 +136,8 @@ public class WindowTests : System.IDisposable
         QHUI_Sanguo_MisteryRank rank = OpenRank(0, 0);
         Assert.Equal("- - - 1/1", rank.labelMyRankValue.text + " " + rank.labelMyLevelValue.text + " " + rank.labelMyFloorValue.text + " " + rank.labelPage.text);
         Assert.Equal(0, rank.grid.transform.childCount);
+        rank.SetData(new SData_SanguoRank { rankMysteryCavern = null });
+        Assert.Equal("- 1/1", rank.labelMyRankValue.text + " " + rank.labelPage.text);
     }
 
     [Fact]
@@ -201,6 +203,7 @@ public class WindowTests : System.IDisposable
 
         guide.SetAllMask(true);
         guide.Reset();
+        Assert.False(guide.isNoMaskGuide);
         Assert.True(guide.allMask.activeSelf);
         Assert.False(mask.activeSelf || finger.activeSelf);
         Assert.Null(guide.mData);
