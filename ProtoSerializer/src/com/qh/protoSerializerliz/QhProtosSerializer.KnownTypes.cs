@@ -147,9 +147,6 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_MilitaryRank.Action), 114);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_Mission), 115);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_Mission.Action), 116);
-			// Cm_Payment and Cm_PayMent differ only in letter case. Type identity is
-			// case-sensitive, so they are two different keys and both need entries. The same holds
-			// for their nested Action enums at 132 and 133.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_MysteryCavern), 117);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_MysteryCavern.Action), 118);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_NewBarracks), 119);
@@ -163,10 +160,10 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_Order), 127);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_Order_Details), 128);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_Order.Action), 129);
+			// Cm_Payment and Cm_PayMent differ only in letter case. Type identity is
+			// case-sensitive, so they are two different keys and both need entries. The same holds
+			// for their nested Action enums at 132 and 133.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_Payment), 130);
-			// Cm_RANK, Sm_BATTLE and SM_Mission_Rewards use upper-case parts in their names.
-			// Lookup goes by System.Type, so the spelling must match the declared type exactly, or
-			// the code will not compile.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_PayMent), 131);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_Payment.Action), 132);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_PayMent.Action), 133);
@@ -179,6 +176,9 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_Pvp), 140);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_Pvp.Action), 141);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_Pvp.BattleType), 142);
+			// Cm_RANK, Sm_BATTLE and SM_Mission_Rewards use upper-case parts in their names.
+			// Lookup goes by System.Type, so the spelling must match the declared type exactly, or
+			// the code will not compile.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_RANK), 143);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_RANK.Action), 144);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Cm_Residences), 145);
@@ -215,9 +215,6 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Activities_CompletePojos), 173);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Activities_Group), 174);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Activities_IdAndCount), 175);
-			// Sm_BATTLE gets index 189 as the server counterpart of Cm_Battle at 54. Request and
-			// response indexes are not paired by any offset, so neither number can be derived from
-			// the other.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Activities_OnePojoOfGroup), 176);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Activities_PojoHasDone), 177);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Activities.Action), 178);
@@ -231,6 +228,9 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Barracks_BigSoldier), 186);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Barracks_Info), 187);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Barracks.Action), 188);
+			// Sm_BATTLE gets index 189 as the server counterpart of Cm_Battle at 54. Request and
+			// response indexes are not paired by any offset, so neither number can be derived from
+			// the other.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_BATTLE), 189);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_BATTLE.Action), 190);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Blacksmith), 191);
@@ -266,9 +266,6 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Consortia_JoinPlayer_List), 221);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Consortia_List), 222);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Consortia_Log), 223);
-			// A nested enum of a sibling type, such as Sm_CountryWar_Army.ArmyStatus, follows that
-			// sibling directly, not the outer Sm_CountryWar. Look the type up by its full name
-			// rather than by its prefix.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Consortia_Log_List), 224);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Consortia_Market), 225);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Consortia_PlayerInfo), 226);
@@ -282,6 +279,9 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_CountryWar), 234);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_CountryWar_Army), 235);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_CountryWar_Army_On_The_Way), 236);
+			// A nested enum of a sibling type, such as Sm_CountryWar_Army.ArmyStatus, follows that
+			// sibling directly, not the outer Sm_CountryWar. Look the type up by its full name
+			// rather than by its prefix.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_CountryWar_Army.ArmyStatus), 237);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_CountryWar_City), 238);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_CountryWar_City_Info_In_Battle_Base), 239);
@@ -345,9 +345,6 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_HeroEquipmentInfo), 297);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_HeroFragment), 298);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_HeroOfRoad), 299);
-			// Sm_ItemChangeLog.ItemPojo is a nested message class, not an enum, yet it is
-			// registered the same way. Any nested type the protocol serializes needs its own
-			// entry.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_HeroOfRoad_ChapterInfo), 300);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_HeroOfRoad_ChapterInfo.Country), 301);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_HeroOfRoad_GiveGoods), 302);
@@ -361,6 +358,9 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_ItemChangeLog), 310);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_ItemChangeLog.Action), 311);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_ItemChangeLog.ChangeType), 312);
+			// Sm_ItemChangeLog.ItemPojo is a nested message class, not an enum, yet it is
+			// registered the same way. Any nested type the protocol serializes needs its own
+			// entry.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_ItemChangeLog.ItemPojo), 313);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Lieutenant), 314);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Lieutenant.Action), 315);
@@ -410,8 +410,6 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_NewCityHallAffairs.Action), 359);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_NewCityHallAffairsInfo), 360);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_NewCityHallAffairsQuestion), 361);
-			// Sm_Payment and Sm_PayMent, their _CardInfo types and their Action enums form three
-			// case-only pairs (375–380), each side registered separately.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_NewCityHallAffairsRewards), 362);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_NewCityHallAffairsRewardsInfo), 363);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_NewPlayerGuides), 364);
@@ -425,6 +423,8 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Order_Details.Status), 372);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Order_NewOrder), 373);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Order.Action), 374);
+			// Sm_Payment and Sm_PayMent, their _CardInfo types and their Action enums form three
+			// case-only pairs (375–380), each side registered separately.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Payment), 375);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_PayMent), 376);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Payment_CardInfo), 377);
@@ -455,7 +455,6 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Pvp_HeroIdAndLoc), 402);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Pvp_Info), 403);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Pvp_Market), 404);
-			// Sm_Residences has two nested enums, Action and Action_Res, each with its own index.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Pvp_PlayerInfo), 405);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Pvp_PostRewards), 406);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Pvp_RankInfo), 407);
@@ -467,6 +466,7 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_ReinforceCd), 413);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_ReplaceWashAttrsResult), 414);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_ResidencePojo), 415);
+			// Sm_Residences has two nested enums, Action and Action_Res, each with its own index.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Residences), 416);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Residences.Action), 417);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Residences.Action_Res), 418);
@@ -495,9 +495,6 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Tavern_IdAndCount), 441);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Tavern.Action), 442);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_Tavern.ResultCode), 443);
-			// This is the last index, so the count is 457 + 1 = 458, which equals the capacity
-			// passed above. A new type appended after this one takes index 458, and the capacity
-			// should become 459.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_TrialTower), 444);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_TrialTower_Battle_Data), 445);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_TrialTower_BattleResult), 446);
@@ -511,6 +508,9 @@ namespace com.qh.protoSerializerliz{
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_TrialTower.Action), 454);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Sm_WashResult), 455);
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.Solider), 456);
+			// This is the last index, so the count is 457 + 1 = 458, which equals the capacity
+			// passed above. A new type appended after this one takes index 458, and the capacity
+			// should become 459.
 			knownTypes.Add(typeof(global::soldaNia.dorlaRia.gameServer.protos.SoliderInstance), 457);
 		}
 	}

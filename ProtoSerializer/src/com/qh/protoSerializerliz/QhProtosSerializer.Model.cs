@@ -61,13 +61,13 @@ namespace com.qh.protoSerializerliz
         {
             if(obj.GetType() != typeof(SkillIdMaptoLevel)) TypeModel.ThrowUnexpectedSubtype(typeof(SkillIdMaptoLevel), obj.GetType());
             int num = obj.id;
-            if(num != (int)0) {
-                ProtoWriter.WriteFieldHeader((int)1, (WireType)0, writer);
+            if(num != 0) {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.level;
-            if(num != (int)0) {
-                ProtoWriter.WriteFieldHeader((int)2, (WireType)0, writer);
+            if(num != 0) {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -77,11 +77,11 @@ namespace com.qh.protoSerializerliz
             int num;
             while((num = reader.ReadFieldHeader()) > 0) {
                 switch(num) {
-                case (int)1:
+                case 1:
                     if(obj == null) { obj = new SkillIdMaptoLevel(); ProtoReader.NoteObject(obj, reader); }
                     obj.id = reader.ReadInt32();
                     break;
-                case (int)2:
+                case 2:
                     if(obj == null) { obj = new SkillIdMaptoLevel(); ProtoReader.NoteObject(obj, reader); }
                     obj.level = reader.ReadInt32();
                     break;
@@ -98,13 +98,13 @@ namespace com.qh.protoSerializerliz
         {
             if(obj.GetType() != typeof(HeroAttrType)) TypeModel.ThrowUnexpectedSubtype(typeof(HeroAttrType), obj.GetType());
             int num = obj.attrType;
-            if(num != (int)0) {
-                ProtoWriter.WriteFieldHeader((int)1, (WireType)0, writer);
+            if(num != 0) {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.value;
-            if(num != (int)0) {
-                ProtoWriter.WriteFieldHeader((int)2, (WireType)0, writer);
+            if(num != 0) {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -114,11 +114,11 @@ namespace com.qh.protoSerializerliz
             int num;
             while((num = reader.ReadFieldHeader()) > 0) {
                 switch(num) {
-                case (int)1:
+                case 1:
                     if(obj == null) { obj = new HeroAttrType(); ProtoReader.NoteObject(obj, reader); }
                     obj.attrType = reader.ReadInt32();
                     break;
-                case (int)2:
+                case 2:
                     if(obj == null) { obj = new HeroAttrType(); ProtoReader.NoteObject(obj, reader); }
                     obj.value = reader.ReadInt32();
                     break;
@@ -134,16 +134,16 @@ namespace com.qh.protoSerializerliz
         private static void Write(SoliderInstance obj, ProtoWriter writer)
         {
             if(obj.GetType() != typeof(SoliderInstance)) TypeModel.ThrowUnexpectedSubtype(typeof(SoliderInstance), obj.GetType());
-            var __key_1__ = obj.solider;
-            if(__key_1__ != null) {
-                ProtoWriter.WriteFieldHeader((int)1, (WireType)2, writer);
-                SubItemToken __token_solider = ProtoWriter.StartSubItem(__key_1__, writer);
-                Write(__key_1__, writer);
-                ProtoWriter.EndSubItem(__token_solider, writer);
+            var solider = obj.solider;
+            if(solider != null) {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(solider, writer);
+                Write(solider, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
             int num = obj.soliderCount;
-            if(num != (int)0) {
-                ProtoWriter.WriteFieldHeader((int)2, (WireType)0, writer);
+            if(num != 0) {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -153,18 +153,16 @@ namespace com.qh.protoSerializerliz
             int num;
             while((num = reader.ReadFieldHeader()) > 0) {
                 switch(num) {
-                case (int)1:
+                case 1:
                     {
                         if(obj == null) { obj = new SoliderInstance(); ProtoReader.NoteObject(obj, reader); }
-                        var __key_val_solider__ = obj.solider;
-                        SubItemToken token_solider = ProtoReader.StartSubItem(reader);
-                        var __tmp_solider = Read(__key_val_solider__, reader);
-                        ProtoReader.EndSubItem(token_solider, reader);
-                        var __val_solider__ = __tmp_solider;
-                        if(__val_solider__ != null) obj.solider = __val_solider__;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        var solider = Read(obj.solider, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        if(solider != null) obj.solider = solider;
                         break;
                     }
-                case (int)2:
+                case 2:
                     if(obj == null) { obj = new SoliderInstance(); ProtoReader.NoteObject(obj, reader); }
                     obj.soliderCount = reader.ReadInt32();
                     break;
@@ -181,18 +179,18 @@ namespace com.qh.protoSerializerliz
         {
             if(obj.GetType() != typeof(Solider)) TypeModel.ThrowUnexpectedSubtype(typeof(Solider), obj.GetType());
             int num = obj.soliderId;
-            if(num != (int)0) {
-                ProtoWriter.WriteFieldHeader((int)1, (WireType)0, writer);
+            if(num != 0) {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.soliderLevel;
-            if(num != (int)0) {
-                ProtoWriter.WriteFieldHeader((int)2, (WireType)0, writer);
+            if(num != 0) {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.addSoliderCount;
-            if(num != (int)0) {
-                ProtoWriter.WriteFieldHeader((int)3, (WireType)0, writer);
+            if(num != 0) {
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -202,15 +200,15 @@ namespace com.qh.protoSerializerliz
             int num;
             while((num = reader.ReadFieldHeader()) > 0) {
                 switch(num) {
-                case (int)1:
+                case 1:
                     if(obj == null) { obj = new Solider(); ProtoReader.NoteObject(obj, reader); }
                     obj.soliderId = reader.ReadInt32();
                     break;
-                case (int)2:
+                case 2:
                     if(obj == null) { obj = new Solider(); ProtoReader.NoteObject(obj, reader); }
                     obj.soliderLevel = reader.ReadInt32();
                     break;
-                case (int)3:
+                case 3:
                     if(obj == null) { obj = new Solider(); ProtoReader.NoteObject(obj, reader); }
                     obj.addSoliderCount = reader.ReadInt32();
                     break;
@@ -226,18 +224,18 @@ namespace com.qh.protoSerializerliz
         private static void Write(Cm_BEX_TeamState obj, ProtoWriter writer)
         {
             if(obj.GetType() != typeof(Cm_BEX_TeamState)) TypeModel.ThrowUnexpectedSubtype(typeof(Cm_BEX_TeamState), obj.GetType());
-            float __val_1__ = obj.cp;
-            if(__val_1__ != (float)0) {
-                ProtoWriter.WriteFieldHeader((int)1, (WireType)5, writer);
-                ProtoWriter.WriteSingle(__val_1__, writer);
+            float cp = obj.cp;
+            if(cp != 0) {
+                ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
+                ProtoWriter.WriteSingle(cp, writer);
             }
-            var __key_2__ = obj.heros;
-            if(__key_2__ != null) {
-                foreach(var __item_2__ in __key_2__) {
-                    ProtoWriter.WriteFieldHeader((int)2, (WireType)2, writer);
-                    SubItemToken __token__item_2__ = ProtoWriter.StartSubItem(__item_2__, writer);
-                    Write(__item_2__, writer);
-                    ProtoWriter.EndSubItem(__token__item_2__, writer);
+            var heros = obj.heros;
+            if(heros != null) {
+                foreach(var item in heros) {
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -247,20 +245,20 @@ namespace com.qh.protoSerializerliz
             int num;
             while((num = reader.ReadFieldHeader()) > 0) {
                 switch(num) {
-                case (int)1:
+                case 1:
                     if(obj == null) { obj = new Cm_BEX_TeamState(); ProtoReader.NoteObject(obj, reader); }
                     obj.cp = reader.ReadSingle();
                     break;
-                case (int)2:
+                case 2:
                     if(obj == null) { obj = new Cm_BEX_TeamState(); ProtoReader.NoteObject(obj, reader); }
-                    var __val_heros__ = obj.heros;
-                    if(__val_heros__ == null) __val_heros__ = new System.Collections.Generic.List<Cm_BEX_HeroState>();
+                    var heros = obj.heros;
+                    if(heros == null) heros = new System.Collections.Generic.List<Cm_BEX_HeroState>();
                     int field = reader.FieldNumber;
                     do {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        var __subitem_heros__ = Read((Cm_BEX_HeroState)null, reader);
+                        var item = Read((Cm_BEX_HeroState)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        __val_heros__.Add(__subitem_heros__);
+                        heros.Add(item);
                     } while (reader.TryReadFieldHeader(field));
                     break;
                 default:
@@ -276,28 +274,28 @@ namespace com.qh.protoSerializerliz
         {
             if(obj.GetType() != typeof(Cm_BEX_HeroState)) TypeModel.ThrowUnexpectedSubtype(typeof(Cm_BEX_HeroState), obj.GetType());
             int num = obj.tableId;
-            if(num != (int)0) {
-                ProtoWriter.WriteFieldHeader((int)1, (WireType)0, writer);
+            if(num != 0) {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.charId;
-            if(num != (int)0) {
-                ProtoWriter.WriteFieldHeader((int)2, (WireType)0, writer);
+            if(num != 0) {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.hp;
-            if(num != (int)0) {
-                ProtoWriter.WriteFieldHeader((int)3, (WireType)0, writer);
+            if(num != 0) {
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.maxHp;
-            if(num != (int)0) {
-                ProtoWriter.WriteFieldHeader((int)4, (WireType)0, writer);
+            if(num != 0) {
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.soldierCount;
-            if(num != (int)0) {
-                ProtoWriter.WriteFieldHeader((int)5, (WireType)0, writer);
+            if(num != 0) {
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -307,23 +305,23 @@ namespace com.qh.protoSerializerliz
             int num;
             while((num = reader.ReadFieldHeader()) > 0) {
                 switch(num) {
-                case (int)1:
+                case 1:
                     if(obj == null) { obj = new Cm_BEX_HeroState(); ProtoReader.NoteObject(obj, reader); }
                     obj.tableId = reader.ReadInt32();
                     break;
-                case (int)2:
+                case 2:
                     if(obj == null) { obj = new Cm_BEX_HeroState(); ProtoReader.NoteObject(obj, reader); }
                     obj.charId = reader.ReadInt32();
                     break;
-                case (int)3:
+                case 3:
                     if(obj == null) { obj = new Cm_BEX_HeroState(); ProtoReader.NoteObject(obj, reader); }
                     obj.hp = reader.ReadInt32();
                     break;
-                case (int)4:
+                case 4:
                     if(obj == null) { obj = new Cm_BEX_HeroState(); ProtoReader.NoteObject(obj, reader); }
                     obj.maxHp = reader.ReadInt32();
                     break;
-                case (int)5:
+                case 5:
                     if(obj == null) { obj = new Cm_BEX_HeroState(); ProtoReader.NoteObject(obj, reader); }
                     obj.soldierCount = reader.ReadInt32();
                     break;
@@ -340,51 +338,51 @@ namespace com.qh.protoSerializerliz
         {
             if(obj.GetType() != typeof(Cm_BEX_Data)) TypeModel.ThrowUnexpectedSubtype(typeof(Cm_BEX_Data), obj.GetType());
             int num = obj.resultCode;
-            if(num != (int)0) {
-                ProtoWriter.WriteFieldHeader((int)1, (WireType)0, writer);
+            if(num != 0) {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
-            var __key_2__ = obj.errorMessage;
-            if(__key_2__ != null) {
-                ProtoWriter.WriteFieldHeader((int)2, (WireType)2, writer);
-                ProtoWriter.WriteBytes(__key_2__, writer);
+            var errorMessage = obj.errorMessage;
+            if(errorMessage != null) {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                ProtoWriter.WriteBytes(errorMessage, writer);
             }
-            var __val_3__ = obj.winSide;
-            if(__val_3__ != BATTLE_SIDE.NONE) {
-                ProtoWriter.WriteFieldHeader((int)3, (WireType)0, writer);
-                switch(__val_3__) {
+            var winSide = obj.winSide;
+            if(winSide != BATTLE_SIDE.NONE) {
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+                switch(winSide) {
                     case BATTLE_SIDE.BS_SELF:
-                        ProtoWriter.WriteInt32((int)1, writer);
+                        ProtoWriter.WriteInt32(1, writer);
                         break;
                     case BATTLE_SIDE.BS_ENEMY:
-                        ProtoWriter.WriteInt32((int)2, writer);
+                        ProtoWriter.WriteInt32(2, writer);
                         break;
                     case BATTLE_SIDE.BS_QUIT:
-                        ProtoWriter.WriteInt32((int)3, writer);
+                        ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
-                        ProtoWriter.ThrowEnumException(writer, __val_3__);
+                        ProtoWriter.ThrowEnumException(writer, winSide);
                         break;
                 }
             }
-            var __key_4__ = obj.finalTeamA;
-            if(__key_4__ != null) {
-                ProtoWriter.WriteFieldHeader((int)4, (WireType)2, writer);
-                SubItemToken __token_finalTeamA = ProtoWriter.StartSubItem(__key_4__, writer);
-                Write(__key_4__, writer);
-                ProtoWriter.EndSubItem(__token_finalTeamA, writer);
+            var finalTeamA = obj.finalTeamA;
+            if(finalTeamA != null) {
+                ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(finalTeamA, writer);
+                Write(finalTeamA, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-            var __key_5__ = obj.finalTeamB;
-            if(__key_5__ != null) {
-                ProtoWriter.WriteFieldHeader((int)5, (WireType)2, writer);
-                SubItemToken __token_finalTeamB = ProtoWriter.StartSubItem(__key_5__, writer);
-                Write(__key_5__, writer);
-                ProtoWriter.EndSubItem(__token_finalTeamB, writer);
+            var finalTeamB = obj.finalTeamB;
+            if(finalTeamB != null) {
+                ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(finalTeamB, writer);
+                Write(finalTeamB, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-            var __key_6__ = obj.battleScript;
-            if(__key_6__ != null) {
-                ProtoWriter.WriteFieldHeader((int)6, (WireType)2, writer);
-                ProtoWriter.WriteBytes(__key_6__, writer);
+            var battleScript = obj.battleScript;
+            if(battleScript != null) {
+                ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+                ProtoWriter.WriteBytes(battleScript, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -393,61 +391,57 @@ namespace com.qh.protoSerializerliz
             int num;
             while((num = reader.ReadFieldHeader()) > 0) {
                 switch(num) {
-                case (int)1:
+                case 1:
                     if(obj == null) { obj = new Cm_BEX_Data(); ProtoReader.NoteObject(obj, reader); }
                     obj.resultCode = reader.ReadInt32();
                     break;
-                case (int)2:
+                case 2:
                     if(obj == null) { obj = new Cm_BEX_Data(); ProtoReader.NoteObject(obj, reader); }
-                    var __val_errorMessage__ = ProtoReader.AppendBytes(obj.errorMessage, reader);
-                    if(__val_errorMessage__ != null) obj.errorMessage = __val_errorMessage__;
+                    var errorMessage = ProtoReader.AppendBytes(obj.errorMessage, reader);
+                    if(errorMessage != null) obj.errorMessage = errorMessage;
                     break;
-                case (int)3:
+                case 3:
                     if(obj == null) { obj = new Cm_BEX_Data(); ProtoReader.NoteObject(obj, reader); }
-                    var __tmp_winSide__ = obj.winSide;
-                    var __current_winSide__ = reader.ReadInt32();
-                    switch(__current_winSide__) {
-                        case (int)1:
-                            __tmp_winSide__ = BATTLE_SIDE.BS_SELF;
+                    var winSide = obj.winSide;
+                    var wireValue = reader.ReadInt32();
+                    switch(wireValue) {
+                        case 1:
+                            winSide = BATTLE_SIDE.BS_SELF;
                             break;
-                        case (int)2:
-                            __tmp_winSide__ = BATTLE_SIDE.BS_ENEMY;
+                        case 2:
+                            winSide = BATTLE_SIDE.BS_ENEMY;
                             break;
-                        case (int)3:
-                            __tmp_winSide__ = BATTLE_SIDE.BS_QUIT;
+                        case 3:
+                            winSide = BATTLE_SIDE.BS_QUIT;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(BATTLE_SIDE), __current_winSide__);
+                            reader.ThrowEnumException(typeof(BATTLE_SIDE), wireValue);
                             break;
                     }
-                    obj.winSide = __tmp_winSide__;
+                    obj.winSide = winSide;
                     break;
-                case (int)4:
+                case 4:
                     {
                         if(obj == null) { obj = new Cm_BEX_Data(); ProtoReader.NoteObject(obj, reader); }
-                        var __key_val_finalTeamA__ = obj.finalTeamA;
-                        SubItemToken token_finalTeamA = ProtoReader.StartSubItem(reader);
-                        var __tmp_finalTeamA = Read(__key_val_finalTeamA__, reader);
-                        ProtoReader.EndSubItem(token_finalTeamA, reader);
-                        var __val_finalTeamA__ = __tmp_finalTeamA;
-                        if(__val_finalTeamA__ != null) obj.finalTeamA = __val_finalTeamA__;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        var finalTeamA = Read(obj.finalTeamA, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        if(finalTeamA != null) obj.finalTeamA = finalTeamA;
                         break;
                     }
-                case (int)5:
+                case 5:
                     {
                         if(obj == null) { obj = new Cm_BEX_Data(); ProtoReader.NoteObject(obj, reader); }
-                        var __key_val_finalTeamB__ = obj.finalTeamB;
-                        SubItemToken token_finalTeamB = ProtoReader.StartSubItem(reader);
-                        var __tmp_finalTeamB = Read(__key_val_finalTeamB__, reader);
-                        ProtoReader.EndSubItem(token_finalTeamB, reader);
-                        var __val_finalTeamB__ = __tmp_finalTeamB;
-                        if(__val_finalTeamB__ != null) obj.finalTeamB = __val_finalTeamB__;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        var finalTeamB = Read(obj.finalTeamB, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        if(finalTeamB != null) obj.finalTeamB = finalTeamB;
                         break;
                     }
-                case (int)6:
+                case 6:
                     if(obj == null) { obj = new Cm_BEX_Data(); ProtoReader.NoteObject(obj, reader); }
-                    var __val_battleScript__ = ProtoReader.AppendBytes(obj.battleScript, reader);
-                    if(__val_battleScript__ != null) obj.battleScript = __val_battleScript__;
+                    var battleScript = ProtoReader.AppendBytes(obj.battleScript, reader);
+                    if(battleScript != null) obj.battleScript = battleScript;
                     break;
                 default:
                     if(obj == null) { obj = new Cm_BEX_Data(); ProtoReader.NoteObject(obj, reader); }
