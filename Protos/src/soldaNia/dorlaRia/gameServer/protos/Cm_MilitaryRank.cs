@@ -82,7 +82,7 @@ namespace soldaNia.dorlaRia.gameServer.protos
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 			/// <summary>
 			/// Values 1-10 are fixed wire numbers. The reply enum in Sm_MilitaryRank is offset
-			/// after SYNC_GOODS, so a request value cannot be reused as a reply value.
+			/// after BUY, so from RANK_LIST on a request value cannot be reused as a reply value.
 			/// </summary>
 			[global::ProtoBuf.ProtoContract(Name=@"Action")]
 			public enum Action

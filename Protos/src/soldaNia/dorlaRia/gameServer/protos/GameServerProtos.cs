@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using global::ProtoBuf;
-using global::ProtoBuf.Meta;
-using global::System.Threading;
-// soldaNia.dorlaRia.gameServer.protos
 
 namespace soldaNia.dorlaRia.gameServer.protos 
 {
@@ -455,17 +452,13 @@ namespace soldaNia.dorlaRia.gameServer.protos
             set { _isFirstReName = value; }
         }
 
-        /// <summary>
-        /// The field name has a trailing space in the source. C# ignores it, and the serialized
-        /// name comes from the Name attribute.
-        /// </summary>
-        private byte[] _country ;
+        private byte[] _country;
         [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"country", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
-        public byte[] country 
+        public byte[] country
         {
-            get { return _country ; }
-            set { _country  = value; }
+            get { return _country; }
+            set { _country = value; }
         }
 
         /// <summary>

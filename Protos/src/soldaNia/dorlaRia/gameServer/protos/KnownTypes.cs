@@ -2,7 +2,7 @@ using ProtoBuf;
 
 namespace soldaNia.dorlaRia.gameServer.protos
 {
-    // Contracts that only QhProtosSerializer's knownTypes list names: declared with their nested types, no fields.
+    // Contracts named in QhProtosSerializer's knownTypes list: declared with their nested types, and with fields only where the client or the server stand-in reads them.
     // Cm_PayMent/Sm_PayMent(_CardInfo) are listed there beside the Payment spellings as types of their own.
     [ProtoContract(Name=@"Cm_Activities")] public class Cm_Activities : IExtensible { [ProtoContract(Name=@"Action")] public enum Action { [ProtoEnum(Name=@"SYNC", Value=1)] SYNC = 1 } private IExtension ext; IExtension IExtensible.GetExtensionObject(bool create) { return Extensible.GetExtensionObject(ref ext, create); } }
     [ProtoContract(Name=@"Cm_AntiqueRisesAstral")] public class Cm_AntiqueRisesAstral : IExtensible { [ProtoContract(Name=@"Action")] public enum Action { [ProtoEnum(Name=@"SYNC", Value=1)] SYNC = 1 } private IExtension ext; IExtension IExtensible.GetExtensionObject(bool create) { return Extensible.GetExtensionObject(ref ext, create); } }

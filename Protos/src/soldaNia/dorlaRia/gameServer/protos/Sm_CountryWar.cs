@@ -69,9 +69,9 @@ namespace soldaNia.dorlaRia.gameServer.protos
             RESP_REFRESH_GOODS = 22,
             
             /// <summary>
-            /// Because of this extra value, reward requests 23 to 24 map to responses 24 to 25 by
-            /// number only from GET_KILL_OCCUPIED_REWARDS onward: request 23 pairs with response
-            /// 24. Routing by numeric equality would break here.
+            /// Because of this extra value, request GET_KILL_OCCUPIED_REWARDS (23) is answered by
+            /// response 24, LEAV_COUNTRY (24) has no response member, and 25 and 26 match again.
+            /// Routing by numeric equality would break here.
             /// </summary>
             [global::ProtoBuf.ProtoEnum(Name="RESP_IN_MATCHING_DAY", Value=23)]
             RESP_IN_MATCHING_DAY = 23,

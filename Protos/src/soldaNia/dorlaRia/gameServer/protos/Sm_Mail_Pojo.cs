@@ -110,7 +110,7 @@ namespace soldaNia.dorlaRia.gameServer.protos
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 			/// <summary>
-			/// Tags 1 and 2 are wire values. Reuse neither for a new meaning.
+			/// Values 1 and 2 are wire values. Reuse neither for a new meaning.
 			/// </summary>
 			[global::ProtoBuf.ProtoContract(Name=@"MailType")]
 			public enum MailType
