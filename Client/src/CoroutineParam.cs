@@ -1,5 +1,5 @@
 /// <summary>
-/// Carries a coroutine's result back to its caller.
+/// Carries a coroutine's result back to its caller (param); param2 is an option the caller passes in.
 /// </summary>
 public class CoroutineParam
 {

@@ -30,7 +30,7 @@ public class GGameMsgProcess
 
     public void Initialize(MessageProcessManager manager)
     {
-        // NSMSignIn.cs, NSMResourcePoint, NSMHeros, ...
+        // The wrappers of this namespace: NSMSignIn.cs, NSMResourcePoint.cs, NSMHeros.cs, ...
         foreach (System.Type type in typeof(NSMSignIn).Assembly.GetTypes())
         {
             if (type.Namespace == typeof(NSMSignIn).Namespace && type.IsSubclassOf(typeof(GTCPMessage)))

@@ -134,7 +134,7 @@ public class GameMain
 
         // UpdateNetwork sends auth once the center connection is CONNECTED, and reconnects while
         // it is DISCONNECTED.
-        MainMonobehaviour.skdLoginSuccess = true;
+        MainMonobehaviour.sdkLoginSuccess = true;
         MainMonobehaviour.needLoginCenter = true;
     }
 
@@ -142,7 +142,7 @@ public class GameMain
     {
         // Flags are cleared before disconnecting so UpdateNetwork neither reconnects nor sends a
         // login afterwards.
-        MainMonobehaviour.skdLoginSuccess = false;
+        MainMonobehaviour.sdkLoginSuccess = false;
         MainMonobehaviour.needLoginCenter = false;
         MainMonobehaviour.needLoginGame = false;
         MainMonobehaviour.needLoginChat = false;

@@ -14,21 +14,19 @@ public class HttpRequestEx
     protected static int mMarkIndex = 0;
     public static HttpRequestEx StartHttpRequest(string url, string requestBody, DownloadCallback callBack)
     {
-        int requestTime = 0;
+        int probeCount = 0;
         // Probes for a free mark starting at the current index and wrapping below 1,000,000,000.
         // For example, if marks 5 and 6 are taken and the index is 5, it settles on 7. If every
         // mark is taken, it returns null.
-        for (; mRequestList.ContainsKey(mMarkIndex) && requestTime < mMarkMax; requestTime++)
+        for (; mRequestList.ContainsKey(mMarkIndex) && probeCount < mMarkMax; probeCount++)
         {
             mMarkIndex = (mMarkIndex + 1) % mMarkMax;
         }
-        if (requestTime >= mMarkMax)
+        if (probeCount >= mMarkMax)
         {
             return null;
         }
-        HttpRequestEx request = new HttpRequestEx(url, requestBody, callBack);
-
-        return request;
+        return new HttpRequestEx(url, requestBody, callBack);
     }
 
     public static void Response(string msg)

@@ -63,37 +63,37 @@ public class LanguageManager
     public static string GetValue(int id)
     {
         Initialize();
-        string key = string.Empty;
+        string value = string.Empty;
         if (TableManager.Instance.TableLanguage.Contains(id) == true)
         {
             QH_Data_Language data = TableManager.Instance.TableLanguage.GetElement(id);
             if (CommonLanguage == LANGUAGETYPE.ChineseSimplified)
             {
-                key = data.ChineseSimplified;
+                value = data.ChineseSimplified;
             }
             else if (CommonLanguage == LANGUAGETYPE.ChineseTraditional)
             {
-                key = data.ChineseTraditional;
+                value = data.ChineseTraditional;
             }
             else if (CommonLanguage == LANGUAGETYPE.Japanese)
             {
-                key = data.Japanese;
+                value = data.Japanese;
             }
             else if (CommonLanguage == LANGUAGETYPE.Korean)
             {
-                key = data.Korean;
+                value = data.Korean;
             }
             else
             {
                 // Languages other than these four yield an empty string.
-                key = string.Empty;
+                value = string.Empty;
             }
         }
         else
         {
             LogManager.Instance.LogError("LanguageKey is nor exist ID = {0}",id);
         }
-        return key.Replace("\\n","\n").Replace(" ","　");
+        return value.Replace("\\n","\n").Replace(" ","　");
     }
     public static bool HasValue(string key)
     {

@@ -9,7 +9,7 @@ using soldaNia.dorlaRia.centerServer.protos;
 /// </summary>
 public class MainMonobehaviour : MonoBehaviour
 {
-    public static float prograss;
+    public static float progress;
 
     private float realTime;
     protected bool isInitialized = false;
@@ -20,7 +20,7 @@ public class MainMonobehaviour : MonoBehaviour
     public static bool needLoginCenter = false;
     public static bool needLoginGame = false;
     public static bool needLoginChat = false;
-    public static bool skdLoginSuccess = false;   //是否登录SDK成功
+    public static bool sdkLoginSuccess = false;   //是否登录SDK成功
 
     public static void AddMessage(NetPromptManager.NetWorkHintMessage message)
     {
@@ -56,7 +56,7 @@ public class MainMonobehaviour : MonoBehaviour
         //按下返回键
         if (Input.GetKeyDown(KeyCode.Escape))
         {
-            if ((int)PlatformTool.instance.GetPlatform() == (int)PlatformType.PF_MSDK_YSDK_ANDROID)
+            if (PlatformTool.instance.GetPlatform() == PlatformType.PF_MSDK_YSDK_ANDROID)
             {
                 RuntimePlugin.CallFunctionNoReturn("SDKExit");
             }
@@ -81,15 +81,15 @@ public class MainMonobehaviour : MonoBehaviour
             // realtimeSinceStartup is an absolute time, so the difference from the previous frame
             // gives the real delta. On the first frame the delta equals the time since start-up,
             // because realTime starts at 0.
-            float realDeltaTime = Time.realtimeSinceStartup;
-            float tmpRealDeltaTime = realDeltaTime - realTime;
-            realTime = realDeltaTime;
+            float now = Time.realtimeSinceStartup;
+            float realDeltaTime = now - realTime;
+            realTime = now;
 
-            UpdateNetwork(deltaTime, fixedDeltaTime, tmpRealDeltaTime);
+            UpdateNetwork(deltaTime, fixedDeltaTime, realDeltaTime);
 
-            UpdateNetworkMessage(deltaTime, fixedDeltaTime, tmpRealDeltaTime);
+            UpdateNetworkMessage(deltaTime, fixedDeltaTime, realDeltaTime);
 
-            UpdateComponentManager.Instance.update(deltaTime, fixedDeltaTime, tmpRealDeltaTime);
+            UpdateComponentManager.Instance.update(deltaTime, fixedDeltaTime, realDeltaTime);
 
             NewPlayerGuideManager.Instance.Update();
         }
@@ -117,7 +117,7 @@ public class MainMonobehaviour : MonoBehaviour
         // Prompts keep updating even before the SDK login.
         NetPromptManager.Instance.Update(deltaTime, fixedDeltaTime, realDeltaTime);
 
-        if (skdLoginSuccess == false)
+        if (sdkLoginSuccess == false)
         {
             return;
         }

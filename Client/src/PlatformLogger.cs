@@ -2,14 +2,14 @@ using UnityEngine;
 
 public class PlatformLogger
 {
+    /// <summary>
+    /// Milestones are ordered by startup stage and spaced by 10. The x1 and x2 codes are
+    /// follow-ups within the same stage.
+    /// </summary>
     public enum LogCode : int
     {
         NONE = 0,
 
-        /// <summary>
-        /// Milestones are ordered by startup stage and spaced by 10. The x1 and x2 codes are
-        /// follow-ups within the same stage.
-        /// </summary>
         START_GAME = 10,// 开始启动应用
         //下载资源
         DOWNLOAD_VERSION_SUCCED = 20,//获取版本号成功
@@ -45,9 +45,8 @@ public class PlatformLogger
 	protected static string _ID = string.Empty;
 
 	/// <summary>
-	/// Gets the I.
+	/// The id sent with each log.
 	/// </summary>
-	/// <value>The I.</value>
 	public static string ID
 	{
 		get
@@ -64,8 +63,8 @@ public class PlatformLogger
 					PlayerPrefs.SetString("PlatformLoggerID", _ID);
 				}
 			}
-			// Every read prefixes a fresh timestamp, so two reads never return the same string.
-			// Only the middle and device parts stay stable.
+			// Every read prefixes the current timestamp (in seconds), so reads in different seconds
+			// differ. Only the middle and device parts stay stable.
 			return string.Format("{0}-{1}-{2}", TimeUtils.CurDateTimeTimeStamp(), _ID, SystemInfo.deviceUniqueIdentifier);
 		}
 	}
@@ -126,6 +125,6 @@ public class PlatformLogger
 		LogManager.Instance.Log("CheckLog ID = {2} {0}{1}", url, requestBody2, (LogCode)code);
 
 		// Sent as a GET and the returned request is not kept, so no reply is handled here.
-		HttpRequestWithBody request = HttpRequestWithBody.StartRequest(HttpRequestWithBody.HTTPREQUEST_TYPE.GET, url, null, requestBody2);
+		HttpRequestWithBody.StartRequest(HttpRequestWithBody.HTTPREQUEST_TYPE.GET, url, null, requestBody2);
 	}
 }

@@ -194,7 +194,6 @@ public class PlatformTool : MonoBehaviour
 
     public bool IsLogin()
     {
-        PlatformType ptt = m_Platform;
         // Login state depends only on data1 being non-empty, for every platform. clearLoginInfo
         // makes this false.
         return !string.IsNullOrEmpty(m_PlatformData1);
@@ -227,9 +226,9 @@ public class PlatformTool : MonoBehaviour
         // Payload is "playerId|goodsId|serverTime|areaNumber". For example, "p1|1001|12345|3".
         long buyTime = DataManager.Instance.serverTime;
         string playerId = DataManager.Instance.data_player.id;
-        int zhangjie = CenterClient.Instance.areaNumber;
-        string pyaload = string.Empty;
-        pyaload = string.Format("{0}|{1}|{2}|{3}", playerId, goodsId, buyTime, zhangjie);
+        int areaNumber = CenterClient.Instance.areaNumber;
+        string payload = string.Empty;
+        payload = string.Format("{0}|{1}|{2}|{3}", playerId, goodsId, buyTime, areaNumber);
 
         if (m_Platform == PlatformType.IOS91)
         {
@@ -243,7 +242,7 @@ public class PlatformTool : MonoBehaviour
         {
             string cpOrderId = (string)objs[0];
             double fee = (double)objs[1];//元
-            RuntimePlugin.CallFunctionNoReturn("BuyItemWithInfo", paymentOrder, cpOrderId, fee, pyaload);
+            RuntimePlugin.CallFunctionNoReturn("BuyItemWithInfo", paymentOrder, cpOrderId, fee, payload);
         }
         else if (m_Platform == PlatformType.UC)
         {
@@ -256,8 +255,8 @@ public class PlatformTool : MonoBehaviour
             float realMoney = float.Parse(objs[4].ToString());
             string url = (string)objs[5];
             LogManager.Instance.Log("paymentOrder = {0}\nserverId = {1}\nroleId = {2}\nroleName = {3}\ngrade = {4}\nrealmoney = {5}\nurl = {6}\nextraInfo = {7}",
-                paymentOrder, serverId, roleID, roleName, grade, realMoney, url, pyaload);
-            RuntimePlugin.CallFunctionNoReturn("BuyItemWithInfo", paymentOrder, serverId, roleID, roleName, grade, realMoney, url, pyaload);
+                paymentOrder, serverId, roleID, roleName, grade, realMoney, url, payload);
+            RuntimePlugin.CallFunctionNoReturn("BuyItemWithInfo", paymentOrder, serverId, roleID, roleName, grade, realMoney, url, payload);
         }
         else if (m_Platform == PlatformType.QiHu360)
         {
@@ -275,7 +274,7 @@ public class PlatformTool : MonoBehaviour
                 string rolelevel = objs[5] == null ? string.Empty : (string)objs[5];
                 string productname = objs[6] == null ? string.Empty : (string)objs[6];
                 string ext2 = "none";
-                RuntimePlugin.CallFunctionNoReturn("BuyItemWithInfo", paymentOrder, goodsId, goodsBundleName, openId, amount, region, notifyUri, roleid, rolelevel, productname, pyaload, ext2);
+                RuntimePlugin.CallFunctionNoReturn("BuyItemWithInfo", paymentOrder, goodsId, goodsBundleName, openId, amount, region, notifyUri, roleid, rolelevel, productname, payload, ext2);
             }
             catch (Exception e)
             {

@@ -64,7 +64,6 @@ public class PluginLogger
 
     public void LogPVEState(int id, int state)
     {
-        soldaNia.dorlaRia.centerServer.protos.PlatformType pt = PlatformTool.instance.GetPlatform();
         string value = string.Format("{0}:{1}", id, state);
         // State 2 gets an extra marker. For example, LogPVEState(12, 2) sends "12:2:Failed".
         if (state == 2)

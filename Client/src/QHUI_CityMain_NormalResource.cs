@@ -9,26 +9,26 @@ public class QHUI_CityMain_NormalResource : MonoBehaviour
     public UILabel label;
     long from;
     long to;
-    float time = 1f;
+    float progress = 1f;
 
     public void SetData(long count, bool immediately)
     {
         from = immediately ? count : Shown();
         to = count;
-        time = immediately ? 1f : 0f;
+        progress = immediately ? 1f : 0f;
         label.text = Shown().ToString();
     }
 
     long Shown()
     {
-        return from + (long)((to - from) * time);
+        return from + (long)((to - from) * progress);
     }
 
     void Update()
     {
-        if (time < 1f)
+        if (progress < 1f)
         {
-            time = Math.Min(1f, time + Time.deltaTime * 2f);
+            progress = Math.Min(1f, progress + Time.deltaTime * 2f);
             label.text = Shown().ToString();
         }
     }

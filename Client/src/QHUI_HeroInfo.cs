@@ -263,9 +263,9 @@ public class QHUI_HeroInfo : UIBase {
 
     }
     public override void OnEnable () {
-        GGameMsgProcess.Instance.AddMsgNotify (261, OnReceiveHeroMsg);
-        GGameMsgProcess.Instance.AddMsgNotify (160, OnReceiveItemMsg);
-        GGameMsgProcess.Instance.AddMsgNotify (171, OnReceiveResourceInfo);
+        GGameMsgProcess.Instance.AddMsgNotify ((int)Sm_MsgType.Heros, OnReceiveHeroMsg);
+        GGameMsgProcess.Instance.AddMsgNotify ((int)Sm_MsgType.ItemBag, OnReceiveItemMsg);
+        GGameMsgProcess.Instance.AddMsgNotify ((int)Sm_MsgType.ResourcePoint, OnReceiveResourceInfo);
         base.OnEnable ();
     }
 
@@ -284,9 +284,9 @@ public class QHUI_HeroInfo : UIBase {
         ResourceManager.Instance.UnloadUnUsedAssets ();
         // The handlers are removed here because OnEnable adds them again. Otherwise every reopen
         // would deliver each message twice.
-        GGameMsgProcess.Instance.DeleteMsgNotify (261, OnReceiveHeroMsg);
-        GGameMsgProcess.Instance.DeleteMsgNotify (160, OnReceiveItemMsg);
-        GGameMsgProcess.Instance.DeleteMsgNotify (171, OnReceiveResourceInfo);
+        GGameMsgProcess.Instance.DeleteMsgNotify ((int)Sm_MsgType.Heros, OnReceiveHeroMsg);
+        GGameMsgProcess.Instance.DeleteMsgNotify ((int)Sm_MsgType.ItemBag, OnReceiveItemMsg);
+        GGameMsgProcess.Instance.DeleteMsgNotify ((int)Sm_MsgType.ResourcePoint, OnReceiveResourceInfo);
         currentTab = HeroInfo_TabType.Skill;
         base.OnDisable ();
     }
@@ -524,12 +524,12 @@ public class QHUI_HeroInfo : UIBase {
     /// Replaces any earlier class effect. A level with no effect name, or with no resource, leaves
     /// none shown.
     /// </summary>
-    protected void LoadClassEffect (int calssLevel) {
+    protected void LoadClassEffect (int classLevel) {
         if (classLevelEffect) {
             Destroy (classLevelEffect);
         }
 
-        string resourceName = GameCommon.GetQualityEffect (calssLevel);
+        string resourceName = GameCommon.GetQualityEffect (classLevel);
         if (string.IsNullOrEmpty (resourceName)) {
             return;
         }
@@ -931,11 +931,11 @@ public class QHUI_HeroInfo : UIBase {
             yokeScript.gameObject.SetActive (true);
         }
         else {
-            var script = Instantiate (copyYoke) as GameObject;
-            yokeScript = script.GetComponent<QHUI_YokeItem>();
+            var yokeObject = Instantiate (copyYoke) as GameObject;
+            yokeScript = yokeObject.GetComponent<QHUI_YokeItem>();
 
             mYokeList.Add (yokeScript);
-            Common.AddChildToGameObject (yokePanel, script);
+            Common.AddChildToGameObject (yokePanel, yokeObject);
         }
 
         return yokeScript;
@@ -1006,8 +1006,7 @@ public class QHUI_HeroInfo : UIBase {
 
         labelNewSkillName.text = LanguageManager.GetValue (data.NameKey);
         spriteNewSkillIcon.spriteName = data.SkillIcon;
-        SData_Hero hero = sData;
-        spriteNewSkillForm.spriteName = GameCommon.GetHeroSkillForm (hero.classLevel);
+        spriteNewSkillForm.spriteName = GameCommon.GetHeroSkillForm (sData.classLevel);
     }
 
 
@@ -1352,7 +1351,7 @@ public class QHUI_HeroInfo : UIBase {
     public void OnClickHeroModel(){
 		if(modelAnimationController != null){
 			modelAnimationController.RandomAnimation();
-            RandomVoid();
+            RandomVoice();
 		}
     }
 
@@ -1440,7 +1439,7 @@ public class QHUI_HeroInfo : UIBase {
         GetNewSkillContainer.SetActive (false);
     }
 
-    private void RandomVoid () {
+    private void RandomVoice () {
         // Range(int, int) excludes its upper bound, so this draws 0 to 4, and a voice line plays
         // one time in five.
         var point = UnityEngine.Random.Range (0, 5);
@@ -1461,7 +1460,7 @@ public class QHUI_HeroInfo : UIBase {
         TabLieutenantPoint.SetActive (false);
         TabSkillPoint.SetActive (false);
         var allLieutenant = DataManager.Instance.data_itemBag.specialItemNotInBagList;
-        AlleFen.QHList<int> lieutenantList = new AlleFen.QHList<int> ();
+        AlleFen.QHList<int> spareProfessions = new AlleFen.QHList<int> ();
 
         for (int i = 0; i < allLieutenant.Count; i++) {
             var lieutenant = allLieutenant[allLieutenant.keyList[i]];
@@ -1476,8 +1475,8 @@ public class QHUI_HeroInfo : UIBase {
 
             QH_Data_ItemTemplate_Lieutenant table = (QH_Data_ItemTemplate_Lieutenant)lieutenant.mTableData;
 
-            if (!lieutenantList.Contains (table.Profession)) {
-                lieutenantList.Add (table.Profession);
+            if (!spareProfessions.Contains (table.Profession)) {
+                spareProfessions.Add (table.Profession);
             }
         }
 
@@ -1506,7 +1505,7 @@ public class QHUI_HeroInfo : UIBase {
             return;
         }
 
-        if (lieutenantList.Count == 0) {
+        if (spareProfessions.Count == 0) {
             return;
         }
 
@@ -1531,8 +1530,8 @@ public class QHUI_HeroInfo : UIBase {
             }
         }
 
-        for (int i = 0; i < lieutenantList.Count; i++) {
-            int profession = lieutenantList[i];
+        for (int i = 0; i < spareProfessions.Count; i++) {
+            int profession = spareProfessions[i];
 
             if (!runningLieutenant.Contains (profession)) {
                 TabLieutenantPoint.SetActive (true);
@@ -1609,17 +1608,17 @@ public class QHUI_HeroInfo : UIBase {
 
         if (res.msg.action == Sm_Heros.Action.UpgradeSuccess && res.msg.resultCode == 0) {
             // Only the first hero in the reply is read for the class advance.
-            int newClassLevel = (int)res.msg.hero[0].calssLevel;
-            int heroId = (int)res.msg.hero[0].heroId;
+            int newClassLevel = res.msg.hero[0].calssLevel;
+            int heroId = res.msg.hero[0].heroId;
 
             AlleFen.QHList<Int2> leftAttrList = new AlleFen.QHList<Int2> ();
             AlleFen.QHList<Int2> rightAttrList = new AlleFen.QHList<Int2> ();
 
             //武将进阶的属性
             for (int i = 0; i < res.msg.attrChanges.Count; i++) {
-                Int2 oldAttr = new Int2 ((int)res.msg.attrChanges[i].oldAttr.id, (int)res.msg.attrChanges[i].oldAttr.value);
+                Int2 oldAttr = new Int2 (res.msg.attrChanges[i].oldAttr.id, res.msg.attrChanges[i].oldAttr.value);
                 leftAttrList.Add (oldAttr);
-                Int2 newAttr = new Int2 ((int)res.msg.attrChanges[i].newAttr.id, (int)res.msg.attrChanges[i].newAttr.value);
+                Int2 newAttr = new Int2 (res.msg.attrChanges[i].newAttr.id, res.msg.attrChanges[i].newAttr.value);
                 rightAttrList.Add (newAttr);
             }
 
@@ -1638,7 +1637,7 @@ public class QHUI_HeroInfo : UIBase {
                 return;
             }
 
-            SetGetNewSkillInfo ((int)res.msg.skillId);
+            SetGetNewSkillInfo (res.msg.skillId);
             // The new skill popup appears after 2 seconds and hides 3 seconds later.
             StartCoroutine (CloseObj (GetNewSkillContainer, 2f, 3f));
             TweenScale script = GetNewSkillContainer.GetComponent<TweenScale>();

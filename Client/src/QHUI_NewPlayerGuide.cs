@@ -44,7 +44,7 @@ public class QHUI_NewPlayerGuide : UIBase
         {
             // If mData was swapped for a guide of another mask type, tracking stops here. mData
             // must be non-null while the flag is set.
-            if (mData.MaskType != 5)
+            if (mData.MaskType != (int)MaskType.NoneMaskBuildingGuide)
             {
                 isNoMaskGuide = false;
                 return;
@@ -170,7 +170,7 @@ public class QHUI_NewPlayerGuide : UIBase
 
             Vector3 pos = getMaskPos(data.MaskType, data.MaskParam);
             mWidGet.transform.localPosition = pos;
-            TweenRotation side = mPointTween.transform.GetComponent<TweenRotation>();
+            TweenRotation fingerRotation = mPointTween.transform.GetComponent<TweenRotation>();
             // The vector-zero check runs before the invalid check, so ToVector2 must be callable
             // even on an invalid MaskSize.
             if(data.MaskSize.ToVector2()==Vector2.zero || TABLE.IsInvalid(data.MaskSize))
@@ -182,11 +182,11 @@ public class QHUI_NewPlayerGuide : UIBase
                 if (!TABLE.IsInvalid (data.FingerFoward))
 				{
 					currentFingerFoward = data.FingerFoward;
-					side.from=side.transform.localEulerAngles;
+					fingerRotation.from=fingerRotation.transform.localEulerAngles;
 					// FingerFoward counts quarter turns: 1 gives 90 degrees, 2 gives 180.
-					side.to=new Vector3 (0,0,data.FingerFoward*90);
-					side.tweenFactor=0f;
-					side.Play(true);
+					fingerRotation.to=new Vector3 (0,0,data.FingerFoward*90);
+					fingerRotation.tweenFactor=0f;
+					fingerRotation.Play(true);
 				}
 				mPointTween.from = mPointTween.transform.localPosition;
 				mPointTween.to = pos;
@@ -202,10 +202,10 @@ public class QHUI_NewPlayerGuide : UIBase
                 if (currentFingerFoward != data.FingerFoward && !TABLE.IsInvalid(data.FingerFoward))
                 {
                     currentFingerFoward = data.FingerFoward;
-                    side.from = side.transform.localEulerAngles;
-                    side.to = new Vector3(0, 0, data.FingerFoward * 90);
-                     side.tweenFactor=0f;
-                    side.Play(true);
+                    fingerRotation.from = fingerRotation.transform.localEulerAngles;
+                    fingerRotation.to = new Vector3(0, 0, data.FingerFoward * 90);
+                     fingerRotation.tweenFactor=0f;
+                    fingerRotation.Play(true);
                 }
                 mPointTween.from = mPointTween.transform.localPosition;
                 mPointTween.to = pos;

@@ -134,9 +134,9 @@ public class QHUI_ResourceList : UIBase
         }
 
         NSMResourcePoint resourcePoint = message as NSMResourcePoint;
-        // Only action 1 refreshes amounts; values are read from DataManager, not from the message
+        // Only QUERY refreshes amounts; values are read from DataManager, not from the message
         // itself.
-        if ((int)resourcePoint.msg.action == 1)
+        if (resourcePoint.msg.action == Sm_ResourcePoint.Action.QUERY)
         {
             labelMoney.transform.parent.GetComponent<QHUI_CityMain_NormalResource>().SetData(DataManager.Instance.data_playerResource.GetResourceNum((uint)RESOURCE_TYPE.MONEY), false);
             labelVipMoney.transform.parent.GetComponent<QHUI_CityMain_NormalResource>().SetData(DataManager.Instance.data_playerResource.GetResourceNum((uint)RESOURCE_TYPE.VIPMONEY), false);

@@ -32,8 +32,8 @@ public class QHUI_Sanguo_MisteryRank : UIBase
     {
         this.data = data;
 
-        List<soldaNia.dorlaRia.gameServer.protos.Sm_MysteryCavern_Total> myCavern = data.rankMysteryCavern;
-        if (myCavern == null || data.myMysteryCavern == null)
+        List<soldaNia.dorlaRia.gameServer.protos.Sm_MysteryCavern_Total> rankList = data.rankMysteryCavern;
+        if (rankList == null || data.myMysteryCavern == null)
         {
             labelMyFloorValue.text = "-";
             labelMyLevelValue.text = "-";
@@ -49,7 +49,7 @@ public class QHUI_Sanguo_MisteryRank : UIBase
                 labelMyRankValue.text = data.myMysteryCavern.total.ToString();
         }
 
-        if (myCavern == null)
+        if (rankList == null)
         {
             data.rankMysteryCavern = new List<soldaNia.dorlaRia.gameServer.protos.Sm_MysteryCavern_Total>();
         }

@@ -33,7 +33,7 @@ public class QHUI_Sanguo_MisteryRankItem : UIBase
             effect.SetActive(false);
         }
         spriteRankValue.spriteName = SpritePath(rank);
-        labelRabnkValue.text = VipHeadIcon(rank);
+        labelRabnkValue.text = RankText(rank);
         spBG.spriteName = SpBg(rank);
 
         labelName.text = name;
@@ -88,7 +88,7 @@ public class QHUI_Sanguo_MisteryRankItem : UIBase
         }
         return str;
     }
-    public string VipHeadIcon(int rank)
+    public string RankText(int rank)
     {
         string str = string.Empty;
         switch (rank)

@@ -58,7 +58,7 @@ public class QHUI_YijieSDK : MonoBehaviour
     void Update()
     {
         // GameMain.Disconect (a failed auth or game login) ends the login: back to the first login.
-        if (mConnecting && !MainMonobehaviour.skdLoginSuccess)
+        if (mConnecting && !MainMonobehaviour.sdkLoginSuccess)
         {
             mConnecting = false;
             StandalonePlugin.Instance.LoginFailed();

@@ -82,8 +82,7 @@ public class ResourceManager
         // The file is read through a zip helper before Unity loads it from memory, so the bundle
         // is fully in memory once this returns.
         byte[] bundleBuffer = RuntimeCommon.GetNormalBufferFromZip(path);
-        AssetBundle bundle = AssetBundle.CreateFromMemoryImmediate(bundleBuffer);
-		return bundle;
+        return AssetBundle.CreateFromMemoryImmediate(bundleBuffer);
 	}
 
 	public IEnumerator LoadAssetBundleResource(string name, AssetBundle bundle, CoroutineParam param)
@@ -126,8 +125,7 @@ public class ResourceManager
 
         if (bundle != null)
         {
-            UnityEngine.Object obj = bundle.Load(name, type);
-            return obj;
+            return bundle.Load(name, type);
         }
 
         return null;
@@ -387,8 +385,7 @@ public class ResourceManager
 				return null;
 			}
 
-            UnityEngine.Object instanceObj = UnityEngine.Object.Instantiate(resource);
-            return instanceObj;
+            return UnityEngine.Object.Instantiate(resource);
         }
 		catch(Exception error)
 		{
@@ -417,8 +414,9 @@ public class ResourceManager
     }
 
 	/// <summary>
-	/// Null obj returns at once, and no bundles are released. A cached bundle at this path is
-	/// unloaded with true, which also destroys objects loaded from it, and leaves mHasBundle.
+	/// Null obj returns at once, and no bundles are released. UnloadUnUsedAssets runs first and
+	/// releases every cached bundle, so then the asset itself is unloaded unless it is a
+	/// GameObject or a Component.
 	/// </summary>
 	public void UnloadAsset(UnityEngine.Object obj, string path)
 	{

@@ -29,13 +29,13 @@ public class SceneCityMain : MonoBehaviour
     // The ranking is asked for; its reply opens the rank window.
     void OnClickRank()
     {
-        GGameMsgProcess.Instance.AddMsgNotify(367, OnReceiveRank);
+        GGameMsgProcess.Instance.AddMsgNotify((int)soldaNia.dorlaRia.gameServer.protos.ProtoCodes.Code.SM_RANK, OnReceiveRank);
         GGameMsgProcess.Instance.RequestRank();
     }
 
     void OnReceiveRank(GTCPMessage msg)
     {
-        GGameMsgProcess.Instance.DeleteMsgNotify(367, OnReceiveRank);
+        GGameMsgProcess.Instance.DeleteMsgNotify((int)soldaNia.dorlaRia.gameServer.protos.ProtoCodes.Code.SM_RANK, OnReceiveRank);
         UIManager.Instance.OpenUIWindow(UITYPE.SanguoRank);
     }
 

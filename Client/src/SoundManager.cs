@@ -1,5 +1,5 @@
 /// <summary>
-/// Sound effects. This machine has no audio output, so a played effect is only logged.
+/// Sound effects. No audio is played, so a played effect is only logged.
 /// </summary>
 public class SoundManager
 {

@@ -187,9 +187,8 @@ public class YijieLogin : MonoBehaviour
 		}
 		
 		RuntimeCommon.Log("url = {1}\n requestbody:\n{0}", string.Format("?account={0}&password=***", visitorAccount), loginURL);
-		string url = loginURL;
 
-		mRequest = HttpRequestWithBody.StartRequest(HttpRequestWithBody.HTTPREQUEST_TYPE.GET, url,
+		mRequest = HttpRequestWithBody.StartRequest(HttpRequestWithBody.HTTPREQUEST_TYPE.GET, loginURL,
 		                                             LoginVisitorResult, text);
 
 		NetPromptManager.Instance.AddConnectingPrompt("QHSDK.Login");
@@ -309,7 +308,7 @@ public class YijieLogin : MonoBehaviour
 		}
 		yield return new WaitForEndOfFrame();
 
-        MainMonobehaviour.skdLoginSuccess = true;
+        MainMonobehaviour.sdkLoginSuccess = true;
 
         CenterServerMsgProcess.Instance.RequestBindAccount(PlatformType.PLATFORM_YIJIE, newSessionId, visitorSessionId, newUid, visitorUid);
 	}

@@ -15,7 +15,7 @@ namespace soldaNia.dorlaRia.gameServer.protos
 			// msgId is set here so every instance carries its id before any stream is read. Most
 			// ids in this file step by 10 and end in 1; the rank-related ones use 363, 365 and 367
 			// instead.
-			msgId = 401;
+			msgId = (int)ProtoCodes.Code.SM_SIGIN;
         }
 
         public override void ReadFromStream(Stream stream)
@@ -320,7 +320,7 @@ namespace soldaNia.dorlaRia.gameServer.protos
         public Sm_RANK msg;
         public NSMSanguoRank()
         {
-            msgId = 367;
+            msgId = (int)ProtoCodes.Code.SM_RANK;
         }
 
         public override void ReadFromStream(Stream stream)
